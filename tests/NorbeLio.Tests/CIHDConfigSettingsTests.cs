@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using NorbeLio;
 using Xunit;
 
 namespace NorbeLio.Tests
@@ -42,7 +41,7 @@ namespace NorbeLio.Tests
         [Fact]
         public void ReadsTheFileGivenByPathInsteadOfTheApplicationConfiguration()
         {
-            CIHDConfigSettings clsSettings = FromFile("LogLevel", "9", "LOG_BAK", "bak", "VALID", "false", "ConnectCount", "5", "AgainConnect", "false");
+            CIHDConfigSettings clsSettings = FromFile("LogLevel", "9", "LOG_BAK", "bak", "VALID", "False", "ConnectCount", "5", "AgainConnect", "FALSE");
 
             Assert.Equal("9", clsSettings.strLogLevel);
             Assert.Equal("bak", clsSettings.strLogBak);
@@ -65,15 +64,12 @@ namespace NorbeLio.Tests
         }
 
         [Fact]
-        public void SwitchesTakeTrueAndFalseInAnyCase()
+        public void SwitchesTakeTrueInAnyCase()
         {
             CIHDConfigSettings clsSettings = FromFile("VALID", "TRUE", "AgainConnect", "True");
+
             Assert.True(clsSettings.bValid);
             Assert.True(clsSettings.bAgainConnect);
-
-            clsSettings = FromFile("VALID", "False", "AgainConnect", "FALSE");
-            Assert.False(clsSettings.bValid);
-            Assert.False(clsSettings.bAgainConnect);
         }
 
         [Fact]
