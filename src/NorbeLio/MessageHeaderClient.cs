@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
+using System.Runtime.Serialization;
 
 using EMRS.DataModel;
 
@@ -10,7 +11,8 @@ namespace NorbeLio
     /// <summary>
     /// Static helpers that add named SOAP headers with an empty namespace to the current operation
     /// context. Each one requires OperationContext.Current to be set first, as GetInstance does,
-    /// and throws NullReferenceException otherwise.
+    /// and throws NullReferenceException otherwise. The value goes through a serializer of its
+    /// declared type, so a null value is sent as an empty header.
     /// </summary>
     public class MessageHeaderClient
     {
@@ -22,7 +24,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "Passport", "", strPassport);
+                "Passport", "", strPassport, new DataContractSerializer(typeof(string)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);
@@ -35,7 +37,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "SessionNo", "", strSessionNo);
+                "SessionNo", "", strSessionNo, new DataContractSerializer(typeof(string)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);
@@ -49,7 +51,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "DealingNo", "", strDealingNo);
+                "DealingNo", "", strDealingNo, new DataContractSerializer(typeof(string)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);
@@ -62,7 +64,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "ComputerID", "", strComputerID);
+                "ComputerID", "", strComputerID, new DataContractSerializer(typeof(string)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);
@@ -76,7 +78,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "UserID", "", strUserID);
+                "UserID", "", strUserID, new DataContractSerializer(typeof(string)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);
@@ -90,7 +92,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "AtDate", "", dtAtDate);
+                "AtDate", "", dtAtDate, new DataContractSerializer(typeof(DateTime?)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);
@@ -104,7 +106,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "PatientID", "", strPatientID);
+                "PatientID", "", strPatientID, new DataContractSerializer(typeof(string)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);
@@ -118,7 +120,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "ComputerSecretLevel", "", eComputerSecretLevel);
+                "ComputerSecretLevel", "", eComputerSecretLevel, new DataContractSerializer(typeof(IHDEnumSecretLevel?)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);
@@ -132,7 +134,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "BusinessOperate", "", nBusinessOperate);
+                "BusinessOperate", "", nBusinessOperate, new DataContractSerializer(typeof(int?)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);
@@ -147,7 +149,7 @@ namespace NorbeLio
         {
             // Create the data to put into a message header.
             MessageHeader can_DateHeader = MessageHeader.CreateHeader(
-                "HospitalID", "", strHospitalID);
+                "HospitalID", "", strHospitalID, new DataContractSerializer(typeof(string)));
 
             // Put the data into the outgoing message headers for the current scope.
             OperationContext.Current.OutgoingMessageHeaders.Add(can_DateHeader);

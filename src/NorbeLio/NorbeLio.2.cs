@@ -6,6 +6,8 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using EMRS.DataModel;
+using NorbeLio.PatInfoService;
+using HDWDSAccess.Service1References.ServiceHL7;
 
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -414,6 +416,11 @@ namespace NorbeLio {
             m_clsEventLog.WriteLog(strMessage, EventLogEntryType.Error, nEventID);
         }
 
+        public void WriteLog(Exception e, IHDEnumLogLevel eLogLevel)
+        {
+            WriteLog(e, CIHDConst.EXCEPTION_EVENT_LOG);
+        }
+
         public void WriteLog(string strMessage)
         {
             m_clsEventLog.WriteLog(strMessage, EventLogEntryType.Information, 0);
@@ -459,6 +466,7 @@ namespace NorbeLio {
         {
             None = 0,
             Normal = 1,
+            Error = 1,
             All = 9
         }
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using EMRS.DataModel;
 using System.ServiceModel;
 using NorbeLio.PatInfoService;
-using NorbeLio.CheckInService;
 using System.ServiceModel.Syndication;
 
 namespace NorbeLio.PatInfoService

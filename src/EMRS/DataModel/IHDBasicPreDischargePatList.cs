@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace EMRS.DataModel
+{
+    public class IHDBasicPreDischargePatList : List<IHDBasicPreDischargePat>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace EMRS.DataModel
+{
+    public class IHDBloodRecInfo
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace EMRS.DataModel
+{
+    public class IHDClinicRecQry
+    {
+        public bool? bSearchReturned { get; set; }
+    }
+}

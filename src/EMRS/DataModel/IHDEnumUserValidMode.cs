@@ -1,0 +1,8 @@
+namespace EMRS.DataModel
+{
+    public enum IHDEnumUserValidMode
+    {
+        CMP,
+        Password
+    }
+}

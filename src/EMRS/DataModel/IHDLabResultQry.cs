@@ -1,0 +1,7 @@
+namespace EMRS.DataModel
+{
+    public class IHDLabResultQry
+    {
+        public string strPatientId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace EMRS.DataModel
+{
+    public class IHDLabTestApply
+    {
+        public string strTestNo { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace EMRS.DataModel
+{
+    public class IHDPatChargeInfoForCalculateQry
+    {
+        public string strPatientID { get; set; }
+    }
+}

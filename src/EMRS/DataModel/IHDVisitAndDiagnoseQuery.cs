@@ -1,0 +1,7 @@
+namespace EMRS.DataModel
+{
+    public class IHDVisitAndDiagnoseQuery
+    {
+        public bool? bSearchReturned { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ModelMapping
+{
+    public class OutpDoctorAssistant
+    {
+    }
+}
