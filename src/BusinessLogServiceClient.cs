@@ -1,3 +1,4 @@
+using EMRS.Client.BusinessLogService;
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 public partial class BusinessLogServiceClient : System.ServiceModel.ClientBase<IBusinessLogService>, IBusinessLogService

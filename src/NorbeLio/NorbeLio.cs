@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace NorbeLio {
+    using WorkstationManager.NorbeLio; using HDWDSAccess.Service1References.ServiceDrug; using NorbeLio.DocTreatWS;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -206,232 +207,232 @@ namespace NorbeLio {
                 base(binding, remoteAddress) {
         }
         
-        public int GetIsolationIndicatorList(ref EMRS.DataModel.IHDIsolationIndicatorList clsListIsolationIndicator) {
-            return base.Channel.GetIsolationIndicatorList(ref clsListIsolationIndicator);
+        public int GetIsolationIndicatorList(out EMRS.DataModel.IHDIsolationIndicatorList clsListIsolationIndicator) {
+            return base.Channel.GetIsolationIndicatorList(out clsListIsolationIndicator);
         }
         
-        public int GetOperationScaleList(ref EMRS.DataModel.IHDOperationScaleList clsListOperationScale) {
-            return base.Channel.GetOperationScaleList(ref clsListOperationScale);
+        public int GetOperationScaleList(out EMRS.DataModel.IHDOperationScaleList clsListOperationScale) {
+            return base.Channel.GetOperationScaleList(out clsListOperationScale);
         }
         
-        public int GetPatAdmConditionList(ref EMRS.DataModel.IHDPatAdmConditionList clsListPatAdmCondition) {
-            return base.Channel.GetPatAdmConditionList(ref clsListPatAdmCondition);
+        public int GetPatAdmConditionList(out EMRS.DataModel.IHDPatAdmConditionList clsListPatAdmCondition) {
+            return base.Channel.GetPatAdmConditionList(out clsListPatAdmCondition);
         }
         
-        public int GetBedClassList(ref EMRS.DataModel.IHDBedClassList clsListBedClass) {
-            return base.Channel.GetBedClassList(ref clsListBedClass);
+        public int GetBedClassList(out EMRS.DataModel.IHDBedClassList clsListBedClass) {
+            return base.Channel.GetBedClassList(out clsListBedClass);
         }
         
-        public int GetBedTypeList(ref EMRS.DataModel.IHDBedTypeList clsListBedType) {
-            return base.Channel.GetBedTypeList(ref clsListBedType);
+        public int GetBedTypeList(out EMRS.DataModel.IHDBedTypeList clsListBedType) {
+            return base.Channel.GetBedTypeList(out clsListBedType);
         }
         
-        public int GetBedApprovedTypeList(ref EMRS.DataModel.IHDBedApprovedTypeList clsListBedApprovedType) {
-            return base.Channel.GetBedApprovedTypeList(ref clsListBedApprovedType);
+        public int GetBedApprovedTypeList(out EMRS.DataModel.IHDBedApprovedTypeList clsListBedApprovedType) {
+            return base.Channel.GetBedApprovedTypeList(out clsListBedApprovedType);
         }
         
-        public int GetCodeConfig(EMRS.DataModel.IHDEnumOuterCodingIndex eOuterCodingIndex, ref EMRS.DataModel.IHDCodeConfig clsCodeConfig) {
-            return base.Channel.GetCodeConfig(eOuterCodingIndex, ref clsCodeConfig);
+        public int GetCodeConfig(EMRS.DataModel.IHDEnumOuterCodingIndex eOuterCodingIndex, out EMRS.DataModel.IHDCodeConfig clsCodeConfig) {
+            return base.Channel.GetCodeConfig(eOuterCodingIndex, out clsCodeConfig);
         }
         
-        public int GetOperationResultStatus(ref EMRS.DataModel.IHDOperationResultStatusList clsListOperationResultStatus) {
-            return base.Channel.GetOperationResultStatus(ref clsListOperationResultStatus);
+        public int GetOperationResultStatus(out EMRS.DataModel.IHDOperationResultStatusList clsListOperationResultStatus) {
+            return base.Channel.GetOperationResultStatus(out clsListOperationResultStatus);
         }
         
-        public int GetDrugStorageDeptInfo(ref EMRS.DataModel.IHDDrugStorageDeptList clsListDrugStorageDept) {
-            return base.Channel.GetDrugStorageDeptInfo(ref clsListDrugStorageDept);
+        public int GetDrugStorageDeptInfo(out EMRS.DataModel.IHDDrugStorageDeptList clsListDrugStorageDept) {
+            return base.Channel.GetDrugStorageDeptInfo(out clsListDrugStorageDept);
         }
         
-        public int GetBillUnitsList(ref EMRS.DataModel.IHBillUnitsList clsListBillUnits) {
-            return base.Channel.GetBillUnitsList(ref clsListBillUnits);
+        public int GetBillUnitsList(out EMRS.DataModel.IHBillUnitsList clsListBillUnits) {
+            return base.Channel.GetBillUnitsList(out clsListBillUnits);
         }
         
-        public int GetRankInfoList(ref EMRS.DataModel.IHDRankInfoList clsListRankInfo) {
-            return base.Channel.GetRankInfoList(ref clsListRankInfo);
+        public int GetRankInfoList(out EMRS.DataModel.IHDRankInfoList clsListRankInfo) {
+            return base.Channel.GetRankInfoList(out clsListRankInfo);
         }
         
-        public int GetDeliverRankList(ref EMRS.DataModel.IHDDeliverRankInfoList clsListDeliverRankInfo) {
-            return base.Channel.GetDeliverRankList(ref clsListDeliverRankInfo);
+        public int GetDeliverRankList(out EMRS.DataModel.IHDDeliverRankInfoList clsListDeliverRankInfo) {
+            return base.Channel.GetDeliverRankList(out clsListDeliverRankInfo);
         }
         
-        public int GetICDInfo(ref EMRS.DataModel.IHDICDList clsListICD) {
-            return base.Channel.GetICDInfo(ref clsListICD);
+        public int GetICDInfo(out EMRS.DataModel.IHDICDList clsListICD) {
+            return base.Channel.GetICDInfo(out clsListICD);
         }
         
-        public int GetICDOldCode(string strNewCode, ref string[] strListOldCode) {
-            return base.Channel.GetICDOldCode(strNewCode, ref strListOldCode);
+        public int GetICDOldCode(string strNewCode, out string[] strListOldCode) {
+            return base.Channel.GetICDOldCode(strNewCode, out strListOldCode);
         }
         
-        public int GetMedicalPayWayList(ref EMRS.DataModel.IHDMedicalPayWayList clsListMedicalPayWay) {
-            return base.Channel.GetMedicalPayWayList(ref clsListMedicalPayWay);
+        public int GetMedicalPayWayList(out EMRS.DataModel.IHDMedicalPayWayList clsListMedicalPayWay) {
+            return base.Channel.GetMedicalPayWayList(out clsListMedicalPayWay);
         }
         
-        public int GetPrintNotice(string strExamClass, string strExamSubCLass, string strDeptCode, ref string strNotes, ref string strTips, ref string strTitle) {
-            return base.Channel.GetPrintNotice(strExamClass, strExamSubCLass, strDeptCode, ref strNotes, ref strTips, ref strTitle);
+        public int GetPrintNotice(string strExamClass, string strExamSubCLass, string strDeptCode, out string strNotes, out string strTips, out string strTitle) {
+            return base.Channel.GetPrintNotice(strExamClass, strExamSubCLass, strDeptCode, out strNotes, out strTips, out strTitle);
         }
         
-        public int GetDeptOperationRoomList(ref EMRS.DataModel.IHDDeptInfoList clsListDeptInfo) {
-            return base.Channel.GetDeptOperationRoomList(ref clsListDeptInfo);
+        public int GetDeptOperationRoomList(out EMRS.DataModel.IHDDeptInfoList clsListDeptInfo) {
+            return base.Channel.GetDeptOperationRoomList(out clsListDeptInfo);
         }
         
-        public int GetNoteonOperation(ref string[] strListNote) {
-            return base.Channel.GetNoteonOperation(ref strListNote);
+        public int GetNoteonOperation(out string[] strListNote) {
+            return base.Channel.GetNoteonOperation(out strListNote);
         }
         
-        public int GetOperationScaleByName(string strOperationName, ref string strOperationScale) {
-            return base.Channel.GetOperationScaleByName(strOperationName, ref strOperationScale);
+        public int GetOperationScaleByName(string strOperationName, out string strOperationScale) {
+            return base.Channel.GetOperationScaleByName(strOperationName, out strOperationScale);
         }
         
-        public int GetZFBLAndConstrain(EMRS.DataModel.IHDZFBLAndConstrainQry clsZFBLAndConstrainQry, ref EMRS.DataModel.IHDZFBLAndConstrain clsZFBLAndConstrain) {
-            return base.Channel.GetZFBLAndConstrain(clsZFBLAndConstrainQry, ref clsZFBLAndConstrain);
+        public int GetZFBLAndConstrain(EMRS.DataModel.IHDZFBLAndConstrainQry clsZFBLAndConstrainQry, out EMRS.DataModel.IHDZFBLAndConstrain clsZFBLAndConstrain) {
+            return base.Channel.GetZFBLAndConstrain(clsZFBLAndConstrainQry, out clsZFBLAndConstrain);
         }
         
-        public int GetMediaTypeList(ref EMRS.DataModel.IHDMediaTypeList clsListMediaType) {
-            return base.Channel.GetMediaTypeList(ref clsListMediaType);
+        public int GetMediaTypeList(out EMRS.DataModel.IHDMediaTypeList clsListMediaType) {
+            return base.Channel.GetMediaTypeList(out clsListMediaType);
         }
         
-        public int GetMediaInfoByMediaName(string strMediaName, ref EMRS.DataModel.IHDMediaInfo clsMediaInfo) {
-            return base.Channel.GetMediaInfoByMediaName(strMediaName, ref clsMediaInfo);
+        public int GetMediaInfoByMediaName(string strMediaName, out EMRS.DataModel.IHDMediaInfo clsMediaInfo) {
+            return base.Channel.GetMediaInfoByMediaName(strMediaName, out clsMediaInfo);
         }
         
-        public int GetDiagnosisCode(string strDiagnosisName, ref string strDiagnosisCode) {
-            return base.Channel.GetDiagnosisCode(strDiagnosisName, ref strDiagnosisCode);
+        public int GetDiagnosisCode(string strDiagnosisName, out string strDiagnosisCode) {
+            return base.Channel.GetDiagnosisCode(strDiagnosisName, out strDiagnosisCode);
         }
         
-        public int GetDiagnosisInfectIndicator(string strDiagnosisCode, ref bool bInfectIndicator) {
-            return base.Channel.GetDiagnosisInfectIndicator(strDiagnosisCode, ref bInfectIndicator);
+        public int GetDiagnosisInfectIndicator(string strDiagnosisCode, out bool bInfectIndicator) {
+            return base.Channel.GetDiagnosisInfectIndicator(strDiagnosisCode, out bInfectIndicator);
         }
         
-        public int GetDiagnosisInfluenceIndicator(string strDiagnosisCode, ref bool bInfectIndicator) {
-            return base.Channel.GetDiagnosisInfluenceIndicator(strDiagnosisCode, ref bInfectIndicator);
+        public int GetDiagnosisInfluenceIndicator(string strDiagnosisCode, out bool bInfectIndicator) {
+            return base.Channel.GetDiagnosisInfluenceIndicator(strDiagnosisCode, out bInfectIndicator);
         }
         
-        public int GetPerfromFreqList(ref EMRS.DataModel.IHDPerformFreqList clsListPerformFreq) {
-            return base.Channel.GetPerfromFreqList(ref clsListPerformFreq);
+        public int GetPerfromFreqList(out EMRS.DataModel.IHDPerformFreqList clsListPerformFreq) {
+            return base.Channel.GetPerfromFreqList(out clsListPerformFreq);
         }
         
-        public int GetDosageUnitList(ref EMRS.DataModel.IHDDosageUnitList clsListDosageUnit) {
-            return base.Channel.GetDosageUnitList(ref clsListDosageUnit);
+        public int GetDosageUnitList(out EMRS.DataModel.IHDDosageUnitList clsListDosageUnit) {
+            return base.Channel.GetDosageUnitList(out clsListDosageUnit);
         }
         
-        public int GetDrugAdminList(ref EMRS.DataModel.IHDDrugAdminList clsListDrugAdmin) {
-            return base.Channel.GetDrugAdminList(ref clsListDrugAdmin);
+        public int GetDrugAdminList(out EMRS.DataModel.IHDDrugAdminList clsListDrugAdmin) {
+            return base.Channel.GetDrugAdminList(out clsListDrugAdmin);
         }
         
-        public int GetSexList(ref EMRS.DataModel.IHDSexList clsListSex) {
-            return base.Channel.GetSexList(ref clsListSex);
+        public int GetSexList(out EMRS.DataModel.IHDSexList clsListSex) {
+            return base.Channel.GetSexList(out clsListSex);
         }
         
-        public int GetChargeTypeList(ref EMRS.DataModel.IHDChargeTypeList clsListChargeType) {
-            return base.Channel.GetChargeTypeList(ref clsListChargeType);
+        public int GetChargeTypeList(out EMRS.DataModel.IHDChargeTypeList clsListChargeType) {
+            return base.Channel.GetChargeTypeList(out clsListChargeType);
         }
         
-        public int GetBloodTypeList(ref EMRS.DataModel.IHDBloodTypeList clsListBloodType) {
-            return base.Channel.GetBloodTypeList(ref clsListBloodType);
+        public int GetBloodTypeList(out EMRS.DataModel.IHDBloodTypeList clsListBloodType) {
+            return base.Channel.GetBloodTypeList(out clsListBloodType);
         }
         
-        public int GetIdentityList(ref EMRS.DataModel.IHDIdentityList clsListIdentity) {
-            return base.Channel.GetIdentityList(ref clsListIdentity);
+        public int GetIdentityList(out EMRS.DataModel.IHDIdentityList clsListIdentity) {
+            return base.Channel.GetIdentityList(out clsListIdentity);
         }
         
-        public int SearchDeptList(EMRS.DataModel.IHDDeptInfoQry clsDeptInfoQry, ref EMRS.DataModel.IHDDeptInfoList clsListDeptInfo) {
-            return base.Channel.SearchDeptList(clsDeptInfoQry, ref clsListDeptInfo);
+        public int SearchDeptList(EMRS.DataModel.IHDDeptInfoQry clsDeptInfoQry, out EMRS.DataModel.IHDDeptInfoList clsListDeptInfo) {
+            return base.Channel.SearchDeptList(clsDeptInfoQry, out clsListDeptInfo);
         }
         
-        public int GetDeptVsWardList(ref EMRS.DataModel.IHDDeptVsWardList clsListDeptVsWard) {
-            return base.Channel.GetDeptVsWardList(ref clsListDeptVsWard);
+        public int GetDeptVsWardList(out EMRS.DataModel.IHDDeptVsWardList clsListDeptVsWard) {
+            return base.Channel.GetDeptVsWardList(out clsListDeptVsWard);
         }
         
-        public int GetNursingClassList(ref EMRS.DataModel.IHDNursingClassList clsListNursingClass) {
-            return base.Channel.GetNursingClassList(ref clsListNursingClass);
+        public int GetNursingClassList(out EMRS.DataModel.IHDNursingClassList clsListNursingClass) {
+            return base.Channel.GetNursingClassList(out clsListNursingClass);
         }
         
-        public int GetPatientStatusList(ref EMRS.DataModel.IHDPatientStatusList clsListPatientStatus) {
-            return base.Channel.GetPatientStatusList(ref clsListPatientStatus);
+        public int GetPatientStatusList(out EMRS.DataModel.IHDPatientStatusList clsListPatientStatus) {
+            return base.Channel.GetPatientStatusList(out clsListPatientStatus);
         }
         
-        public int GetDischargeTypeList(ref EMRS.DataModel.IHDDischargeTypeList clsListDischargeType) {
-            return base.Channel.GetDischargeTypeList(ref clsListDischargeType);
+        public int GetDischargeTypeList(out EMRS.DataModel.IHDDischargeTypeList clsListDischargeType) {
+            return base.Channel.GetDischargeTypeList(out clsListDischargeType);
         }
         
-        public int GetPatStatusChgList(ref EMRS.DataModel.IHDPatStatusChgList clsListPatStatusChg) {
-            return base.Channel.GetPatStatusChgList(ref clsListPatStatusChg);
+        public int GetPatStatusChgList(out EMRS.DataModel.IHDPatStatusChgList clsListPatStatusChg) {
+            return base.Channel.GetPatStatusChgList(out clsListPatStatusChg);
         }
         
-        public int GetBillItemClassDictList(ref EMRS.DataModel.IHDBillItemClassDictInfoList clsListBillItemClassDictInfo) {
-            return base.Channel.GetBillItemClassDictList(ref clsListBillItemClassDictInfo);
+        public int GetBillItemClassDictList(out EMRS.DataModel.IHDBillItemClassDictInfoList clsListBillItemClassDictInfo) {
+            return base.Channel.GetBillItemClassDictList(out clsListBillItemClassDictInfo);
         }
         
-        public int GetReckItemClassDictList(ref EMRS.DataModel.IHDReckItemClassDictInfoList clsListReckItemClassDictInfo) {
-            return base.Channel.GetReckItemClassDictList(ref clsListReckItemClassDictInfo);
+        public int GetReckItemClassDictList(out EMRS.DataModel.IHDReckItemClassDictInfoList clsListReckItemClassDictInfo) {
+            return base.Channel.GetReckItemClassDictList(out clsListReckItemClassDictInfo);
         }
         
-        public int GetDBSysDate(ref System.DateTime dtDBSysDate) {
-            return base.Channel.GetDBSysDate(ref dtDBSysDate);
+        public int GetDBSysDate(out System.DateTime dtDBSysDate) {
+            return base.Channel.GetDBSysDate(out dtDBSysDate);
         }
         
-        public int GetDiagCompList(ref EMRS.DataModel.IHDDiagCompList clsListDiagComp) {
-            return base.Channel.GetDiagCompList(ref clsListDiagComp);
+        public int GetDiagCompList(out EMRS.DataModel.IHDDiagCompList clsListDiagComp) {
+            return base.Channel.GetDiagCompList(out clsListDiagComp);
         }
         
-        public int GetMRValueList(ref EMRS.DataModel.IHDMRValueList clsListMRValue) {
-            return base.Channel.GetMRValueList(ref clsListMRValue);
+        public int GetMRValueList(out EMRS.DataModel.IHDMRValueList clsListMRValue) {
+            return base.Channel.GetMRValueList(out clsListMRValue);
         }
         
-        public int GetMRQualityList(ref EMRS.DataModel.IHDMRQualityList clsListMRQuatity) {
-            return base.Channel.GetMRQualityList(ref clsListMRQuatity);
+        public int GetMRQualityList(out EMRS.DataModel.IHDMRQualityList clsListMRQuatity) {
+            return base.Channel.GetMRQualityList(out clsListMRQuatity);
         }
         
-        public int GetAnaesthesiaList(ref EMRS.DataModel.IHDAnaesthesiaList clsListAnaesthesia) {
-            return base.Channel.GetAnaesthesiaList(ref clsListAnaesthesia);
+        public int GetAnaesthesiaList(out EMRS.DataModel.IHDAnaesthesiaList clsListAnaesthesia) {
+            return base.Channel.GetAnaesthesiaList(out clsListAnaesthesia);
         }
         
-        public int GetWoundGradeList(ref EMRS.DataModel.IHDWoundGradeList clsListWoundGrade) {
-            return base.Channel.GetWoundGradeList(ref clsListWoundGrade);
+        public int GetWoundGradeList(out EMRS.DataModel.IHDWoundGradeList clsListWoundGrade) {
+            return base.Channel.GetWoundGradeList(out clsListWoundGrade);
         }
         
-        public int GetHealList(ref EMRS.DataModel.IHDHealList clsListHeal) {
-            return base.Channel.GetHealList(ref clsListHeal);
+        public int GetHealList(out EMRS.DataModel.IHDHealList clsListHeal) {
+            return base.Channel.GetHealList(out clsListHeal);
         }
         
-        public int GetTreatingResultList(ref EMRS.DataModel.IHDTreatingResultList clsListTreatingResult) {
-            return base.Channel.GetTreatingResultList(ref clsListTreatingResult);
+        public int GetTreatingResultList(out EMRS.DataModel.IHDTreatingResultList clsListTreatingResult) {
+            return base.Channel.GetTreatingResultList(out clsListTreatingResult);
         }
         
-        public int GetDiagCorrList(ref EMRS.DataModel.IHDDiagCorrList clsListDiagCorr) {
-            return base.Channel.GetDiagCorrList(ref clsListDiagCorr);
+        public int GetDiagCorrList(out EMRS.DataModel.IHDDiagCorrList clsListDiagCorr) {
+            return base.Channel.GetDiagCorrList(out clsListDiagCorr);
         }
         
-        public int GetOpCodeByOpName(string strOperationName, ref string strOperationCode) {
-            return base.Channel.GetOpCodeByOpName(strOperationName, ref strOperationCode);
+        public int GetOpCodeByOpName(string strOperationName, out string strOperationCode) {
+            return base.Channel.GetOpCodeByOpName(strOperationName, out strOperationCode);
         }
         
-        public int GetBloodComponentList(ref EMRS.DataModel.IHDBloodComponentList clsListBloodComponent) {
-            return base.Channel.GetBloodComponentList(ref clsListBloodComponent);
+        public int GetBloodComponentList(out EMRS.DataModel.IHDBloodComponentList clsListBloodComponent) {
+            return base.Channel.GetBloodComponentList(out clsListBloodComponent);
         }
         
-        public int GetDiagnosisTypeList(ref EMRS.DataModel.IHDDiagnosisTypeList clsListDiagnosisType) {
-            return base.Channel.GetDiagnosisTypeList(ref clsListDiagnosisType);
+        public int GetDiagnosisTypeList(out EMRS.DataModel.IHDDiagnosisTypeList clsListDiagnosisType) {
+            return base.Channel.GetDiagnosisTypeList(out clsListDiagnosisType);
         }
         
-        public int GetDrugStorageDept(string strStorageCode, ref EMRS.DataModel.IHDDrugStorage clsDrugStorage) {
-            return base.Channel.GetDrugStorageDept(strStorageCode, ref clsDrugStorage);
+        public int GetDrugStorageDept(string strStorageCode, out EMRS.DataModel.IHDDrugStorage clsDrugStorage) {
+            return base.Channel.GetDrugStorageDept(strStorageCode, out clsDrugStorage);
         }
         
-        public int GetPatClassList(ref EMRS.DataModel.IHDPatClassList clsListPatClass) {
-            return base.Channel.GetPatClassList(ref clsListPatClass);
+        public int GetPatClassList(out EMRS.DataModel.IHDPatClassList clsListPatClass) {
+            return base.Channel.GetPatClassList(out clsListPatClass);
         }
         
-        public int GetAreaNameByCode(string strAreaCode, ref string strAreaName) {
-            return base.Channel.GetAreaNameByCode(strAreaCode, ref strAreaName);
+        public int GetAreaNameByCode(string strAreaCode, out string strAreaName) {
+            return base.Channel.GetAreaNameByCode(strAreaCode, out strAreaName);
         }
         
-        public int GetOpScaleByOpCode(string strOperationCode, ref string strOperationScale) {
-            return base.Channel.GetOpScaleByOpCode(strOperationCode, ref strOperationScale);
+        public int GetOpScaleByOpCode(string strOperationCode, out string strOperationScale) {
+            return base.Channel.GetOpScaleByOpCode(strOperationCode, out strOperationScale);
         }
         
-        public int GetStaffGroupDeptList(string strGroupClass, ref EMRS.DataModel.IHDGroupDeptInfoList clsGroupDeptInfoList) {
-            return base.Channel.GetStaffGroupDeptList(strGroupClass, ref clsGroupDeptInfoList);
+        public int GetStaffGroupDeptList(string strGroupClass, out EMRS.DataModel.IHDGroupDeptInfoList clsGroupDeptInfoList) {
+            return base.Channel.GetStaffGroupDeptList(strGroupClass, out clsGroupDeptInfoList);
         }
     }
 }

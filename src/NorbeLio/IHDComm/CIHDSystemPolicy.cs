@@ -65,7 +65,7 @@ namespace NorbeLio.IHDComm
                 {
                     try
                     {
-                        nReturnValue = client.GetComputerValidateMode(out clsComputerValidList);
+                        nReturnValue = client.GetComputerValidateMode(ref clsComputerValidList);
                         break;
                     }
                     catch (Exception err)
@@ -105,8 +105,8 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // Unlike GetComputerValidateMode, this replaces the caller's value
-                        // outright with the service's out value.
-                        nReturnValue = client.GetUserValidateMode(out clsValidateMode);
+                        // outright with the service's value.
+                        nReturnValue = client.GetUserValidateMode(ref clsValidateMode);
                         break;
                     }
                     catch (Exception err)
@@ -142,7 +142,7 @@ namespace NorbeLio.IHDComm
                 {
                     try
                     {
-                        nReturnValue = client.GetActTempInterval(out nActTempInterval);
+                        nReturnValue = client.GetActTempInterval(ref nActTempInterval);
                         break;
                     }
                     catch (Exception err)
@@ -178,7 +178,7 @@ namespace NorbeLio.IHDComm
                 {
                     try
                     {
-                        nReturnValue = client.GetActBackupInterval(out nActBackupInterval);
+                        nReturnValue = client.GetActBackupInterval(ref nActBackupInterval);
                         break;
                     }
                     catch (Exception err)
@@ -214,7 +214,7 @@ namespace NorbeLio.IHDComm
                 {
                     try
                     {
-                        nReturnValue = client.GetThreadSleepTime(out nThreadSleepTime);
+                        nReturnValue = client.GetThreadSleepTime(ref nThreadSleepTime);
                         break;
                     }
                     catch (Exception err)

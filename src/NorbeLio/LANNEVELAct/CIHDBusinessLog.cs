@@ -118,7 +118,7 @@ namespace NorbeLio.LANNEVELAct
                 {
                     try
                     {
-                        clsDictAdmin.GetDBSysDate(ref dtDBSysDate);
+                        clsDictAdmin.GetDBSysDate(out dtDBSysDate);
                         break;
                     }
                     catch (Exception eSubErr)
@@ -134,7 +134,7 @@ namespace NorbeLio.LANNEVELAct
                 clsUserSession.nDealingNo += 1;
                 clsUserSession.strPatientID = strPatientID;
 
-                LANNEVELBusinessEventMasterLog clsMasterLog = new LANNEVELBusinessEventMasterLog();
+                IHDBusinessEventMasterLog clsMasterLog = new IHDBusinessEventMasterLog();
                 clsMasterLog.nBusinessMasterType = nBusinessOperate;
                 clsMasterLog.strClientID = clsUserSession.strClientID;
                 clsMasterLog.strComputerID = clsUserSession.strComputerID;

@@ -18,13 +18,13 @@ namespace NorbeLio.SystemPolicyService {
         int GetSaveMarkSwitch(ref EMRS.DataModel.LANNEVELEnumSaveMarkModeList clsListSaveMarkMode);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISystemPolicyService/GetComputerValidateMode", ReplyAction="http://tempuri.org/ISystemPolicyService/GetComputerValidateModeResponse")]
-        int GetComputerValidateMode(ref EMRS.DataModel.LANNEVELEnumComputerValidList clsValidateMode);
+        int GetComputerValidateMode(ref EMRS.DataModel.IHDEnumComputerValidList clsValidateMode);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISystemPolicyService/GetComputerPositionRestrictSwitch", ReplyAction="http://tempuri.org/ISystemPolicyService/GetComputerPositionRestrictSwitchResponse")]
         int GetComputerPositionRestrictSwitch(ref bool bEnabled);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISystemPolicyService/GetUserValidateMode", ReplyAction="http://tempuri.org/ISystemPolicyService/GetUserValidateModeResponse")]
-        int GetUserValidateMode(ref EMRS.DataModel.LANNEVELEnumUserValidMode clsValidateMode);
+        int GetUserValidateMode(ref EMRS.DataModel.IHDEnumUserValidMode clsValidateMode);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISystemPolicyService/GetActTempInterval", ReplyAction="http://tempuri.org/ISystemPolicyService/GetActTempIntervalResponse")]
         int GetActTempInterval(ref int nActTempInterval);

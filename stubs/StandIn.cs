@@ -1,0 +1,220 @@
+// Stand-in for the hospital system's servers, which cannot be had here. It serves on localhost
+// every client endpoint that the library's configuration names and answers each operation from
+// what it was sent; signing in against its users file is its one real check.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Threading;
+using System.Xml;
+using System.Xml.Linq;
+using NorbeLio;
+
+namespace NorbeLio.StandIn
+{
+    [ServiceContract]
+    public interface IStandIn
+    {
+        [OperationContract(Action = "*", ReplyAction = "*")]
+        Message Answer(Message request);
+    }
+
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple,
+        AddressFilterMode = AddressFilterMode.Any)]
+    public class StandIn : IStandIn
+    {
+        private static readonly string[] aryHeaders = { "UserID", "SessionNo", "DealingNo", "Passport", "ComputerID", "PatientID", "AtDate" };
+
+        private readonly Dictionary<string, MethodInfo> dicOperations = new Dictionary<string, MethodInfo>();
+        private readonly Dictionary<string, string[]> dicUsers = new Dictionary<string, string[]>();
+        private readonly TextWriter clsLog;
+        private int nSessionNo;
+
+        public StandIn(string strUsersPath, TextWriter clsLog)
+        {
+            this.clsLog = clsLog;
+            foreach (string strLine in File.ReadAllLines(strUsersPath))
+            {
+                string[] aryUser = strLine.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                if (aryUser.Length == 4 && !aryUser[0].StartsWith("#"))
+                    dicUsers[aryUser[0]] = aryUser;
+            }
+            foreach (Type clsContract in typeof(CIHDConst).Assembly.GetTypes())
+            {
+                ServiceContractAttribute attrContract = clsContract.GetCustomAttribute<ServiceContractAttribute>();
+                if (attrContract == null)
+                    continue;
+                foreach (MethodInfo op in clsContract.GetMethods())
+                {
+                    OperationContractAttribute attrOp = op.GetCustomAttribute<OperationContractAttribute>();
+                    if (attrOp != null)
+                        dicOperations[attrOp.Action ?? ContractNamespace(op) + clsContract.Name + "/" + op.Name] = op;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Serves every client endpoint address of the configuration file; the caller closes the host.
+        /// </summary>
+        public static ServiceHost Start(string strConfigPath, string strUsersPath, TextWriter clsLog)
+        {
+            ServiceHost clsHost = new ServiceHost(new StandIn(strUsersPath, clsLog));
+            XElement clsClient = XDocument.Load(strConfigPath).Root.Element("system.serviceModel").Element("client");
+            foreach (string strAddress in clsClient.Elements("endpoint").Select(e => (string)e.Attribute("address")).Distinct())
+                clsHost.AddServiceEndpoint(typeof(IStandIn), new BasicHttpBinding(), new Uri(strAddress));
+            clsHost.Open();
+            return clsHost;
+        }
+
+        public static void Main(string[] args)
+        {
+            string strDir = AppDomain.CurrentDomain.BaseDirectory;
+            Start(args.Length > 0 ? args[0] : Path.Combine(strDir, "NorbeLio.config"),
+                args.Length > 1 ? args[1] : Path.Combine(strDir, "users.txt"), Console.Out);
+            Console.WriteLine("NorbeLio stand-in ready; Ctrl+C stops it.");
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        public Message Answer(Message request)
+        {
+            string strAction = request.Headers.Action;
+            lock (clsLog)
+                clsLog.WriteLine(strAction + string.Concat(aryHeaders.Select(h => " " + h + "=" + Header(request, h))));
+
+            MethodInfo op;
+            if (!dicOperations.TryGetValue(strAction, out op))
+                throw new FaultException("No operation has the action " + strAction);
+            string strNs = ContractNamespace(op);
+            ParameterInfo[] aryParams = op.GetParameters();
+            object[] aryValues = new object[aryParams.Length];
+
+            XmlDictionaryReader reader = request.GetReaderAtBodyContents();
+            reader.ReadStartElement();
+            while (reader.MoveToContent() == XmlNodeType.Element)
+            {
+                int k = Array.FindIndex(aryParams, p => p.Name == reader.LocalName);
+                if (k < 0)
+                    reader.Skip();
+                else
+                    aryValues[k] = new DataContractSerializer(ValueType(aryParams[k]), aryParams[k].Name, strNs).ReadObject(reader);
+            }
+            for (int k = 0; k < aryParams.Length; k++)
+            {
+                if (aryParams[k].IsOut)
+                    aryValues[k] = Empty(ValueType(aryParams[k]));
+            }
+            object objResult = op.ReturnType == typeof(int) ? CIHDConst.SUCCEED : Empty(op.ReturnType);
+            Check(op, aryValues, ref objResult);
+
+            return Message.CreateMessage(request.Version, op.GetCustomAttribute<OperationContractAttribute>().ReplyAction,
+                new Reply(op, strNs, aryValues, objResult));
+        }
+
+        /// <summary>
+        /// The operations answered from the stand-in's own state: sign-in, password and session numbers.
+        /// </summary>
+        private void Check(MethodInfo op, object[] aryValues, ref object objResult)
+        {
+            string[] aryUser;
+            switch (op.DeclaringType.Name + "." + op.Name)
+            {
+                case "IUserAdminService.IsUserValid":
+                    lock (dicUsers)
+                        dicUsers.TryGetValue((string)aryValues[0] ?? "", out aryUser);
+                    bool bPass = aryUser != null && aryUser[1] == (string)aryValues[1];
+                    aryValues[4] = bPass ? aryUser[2] : "";
+                    aryValues[5] = bPass;
+                    if (bPass)
+                        ((EMRS.DataModel.IHDComputerInfo)aryValues[3]).strComputerID = aryUser[3];
+                    break;
+                case "IUserAdminService.ChangePwd":
+                    lock (dicUsers)
+                    {
+                        if (dicUsers.TryGetValue((string)aryValues[0] ?? "", out aryUser))
+                            aryUser[1] = (string)aryValues[1];
+                        else
+                            objResult = CIHDConst.DATA_NOT_EXIST;
+                    }
+                    break;
+                case "IBusinessLogService.GetNewSessionNo":
+                    aryValues[1] = Interlocked.Increment(ref nSessionNo);
+                    break;
+            }
+        }
+
+        private static string Header(Message request, string strName)
+        {
+            int i = request.Headers.FindHeader(strName, "");
+            return i < 0 ? "" : request.Headers.GetReaderAtHeader(i).ReadElementContentAsString();
+        }
+
+        private static string ContractNamespace(MethodInfo op)
+        {
+            return op.DeclaringType.GetCustomAttribute<ServiceContractAttribute>().Namespace ?? "http://tempuri.org/";
+        }
+
+        private static Type ValueType(ParameterInfo p)
+        {
+            return p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType;
+        }
+
+        /// <summary>
+        /// The empty value of a type: an empty string, array, list or object, zero, or the clock for a date.
+        /// </summary>
+        private static object Empty(Type t)
+        {
+            if (t == typeof(void))
+                return null;
+            if (t == typeof(string))
+                return "";
+            if (t == typeof(DateTime))
+                return DateTime.Now;
+            if (t.IsArray)
+                return Array.CreateInstance(t.GetElementType(), 0);
+            return Activator.CreateInstance(t);
+        }
+
+        private class Reply : BodyWriter
+        {
+            private readonly MethodInfo op;
+            private readonly string strNs;
+            private readonly object[] aryValues;
+            private readonly object objResult;
+
+            public Reply(MethodInfo op, string strNs, object[] aryValues, object objResult) : base(true)
+            {
+                this.op = op;
+                this.strNs = strNs;
+                this.aryValues = aryValues;
+                this.objResult = objResult;
+            }
+
+            protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
+            {
+                writer.WriteStartElement(op.Name + "Response", strNs);
+                if (op.ReturnType != typeof(void))
+                    Write(writer, op.Name + "Result", op.ReturnType, objResult);
+                ParameterInfo[] aryParams = op.GetParameters();
+                for (int k = 0; k < aryParams.Length; k++)
+                {
+                    if (aryParams[k].ParameterType.IsByRef)
+                        Write(writer, aryParams[k].Name, ValueType(aryParams[k]), aryValues[k]);
+                }
+                writer.WriteEndElement();
+            }
+
+            private void Write(XmlDictionaryWriter writer, string strName, Type t, object objValue)
+            {
+                // An enum without a member for the value cannot be written; the client keeps its default.
+                Type clsEnum = Nullable.GetUnderlyingType(t) ?? t;
+                if (clsEnum.IsEnum && objValue != null && !Enum.IsDefined(clsEnum, objValue))
+                    return;
+                new DataContractSerializer(t, strName, strNs).WriteObject(writer, objValue);
+            }
+        }
+    }
+}
