@@ -12,7 +12,6 @@ using System.ServiceModel.Channels;
 using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
-using NorbeLio;
 
 namespace NorbeLio.StandIn
 {
@@ -209,10 +208,6 @@ namespace NorbeLio.StandIn
 
             private void Write(XmlDictionaryWriter writer, string strName, Type t, object objValue)
             {
-                // An enum without a member for the value cannot be written; the client keeps its default.
-                Type clsEnum = Nullable.GetUnderlyingType(t) ?? t;
-                if (clsEnum.IsEnum && objValue != null && !Enum.IsDefined(clsEnum, objValue))
-                    return;
                 new DataContractSerializer(t, strName, strNs).WriteObject(writer, objValue);
             }
         }
