@@ -36,7 +36,7 @@ public interface IConfigAdminService
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConfigAdminService/GetExamClassAndSubClassList", ReplyAction="http://tempuri.org/IConfigAdminService/GetExamClassAndSubClassListResponse")]
     int GetExamClassAndSubClassList(string strExamCode, ref string[] aryExamClass, ref string[] aryExamSubClass);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConfigAdminService/GetExamClassAndSubClassAry", ReplyAction="http://tempuri.org/IConfigAdminService/GetExamClassAndSubClassArResponse")]
+    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConfigAdminService/GetExamClassAndSubClassAry", ReplyAction="http://tempuri.org/IConfigAdminService/GetExamClassAndSubClassAryResponse")]
     int GetExamClassAndSubClassAry(string[] aryExamCode, ref string[] aryExamClass, ref string[] aryExamSubClass);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConfigAdminService/GetLabDeptList", ReplyAction="http://tempuri.org/IConfigAdminService/GetLabDeptListResponse")]

@@ -196,7 +196,8 @@ namespace NorbeLio.StandIn
             {
                 writer.WriteStartElement(op.Name + "Response", strNs);
                 if (op.ReturnType != typeof(void))
-                    Write(writer, op.Name + "Result", op.ReturnType, objResult);
+                    Write(writer, op.ReturnParameter.GetCustomAttribute<MessageParameterAttribute>()?.Name ?? op.Name + "Result",
+                        op.ReturnType, objResult);
                 ParameterInfo[] aryParams = op.GetParameters();
                 for (int k = 0; k < aryParams.Length; k++)
                 {

@@ -17,9 +17,7 @@ namespace NorbeLio.Tests
         [Fact]
         public void BeginBusinessSetsTheClientIDAndEndBusinessClearsIt()
         {
-            CIHDUserSession clsUserSession = new CIHDUserSession();
-            bool bValid = false;
-            new CIHDUserAdmin(clsUserSession).IsUserValid("doctor", "secret", "", ref bValid);
+            CIHDUserSession clsUserSession = clsStandIn.SignIn();
             CIHDBusinessLog clsBusinessLog = new CIHDBusinessLog(clsUserSession);
             int nSaved = clsStandIn.Lines("SaveDNALog").Length;
             int nUpdated = clsStandIn.Lines("UpdateResultByClientId").Length;

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
+using NorbeLio.IHDComm;
 using Xunit;
 
 namespace NorbeLio.Tests
@@ -27,6 +28,15 @@ namespace NorbeLio.Tests
         public void Dispose()
         {
             clsHost.Close();
+        }
+
+        /// <summary>A session signed in as the stand-in's doctor.</summary>
+        public CIHDUserSession SignIn()
+        {
+            CIHDUserSession clsUserSession = new CIHDUserSession();
+            bool bValid = false;
+            new CIHDUserAdmin(clsUserSession).IsUserValid("doctor", "secret", "", ref bValid);
+            return clsUserSession;
         }
 
         /// <summary>The lines the stand-in printed for an operation, oldest first.</summary>

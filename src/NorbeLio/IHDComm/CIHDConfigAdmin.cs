@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using EMRS.DataModel;
 using NorbeLio.IHDComm;
-using NorbeLio.IHDConfigAdminService;
 using System.ServiceModel;
-using NorbeLio.IHDNoticeBoardService;
 
 namespace NorbeLio.IHDComm
 {
@@ -17,6 +15,11 @@ namespace NorbeLio.IHDComm
     /// </summary>
     public class CIHDConfigAdmin : CIHDBase
     {
+        /// <summary>
+        /// The result of a method whose service call never ran, as the other facades start with.
+        /// </summary>
+        private static class clsResult { public const int nFuncUnInvoked = 1; }
+
         /// <summary>
         /// Passes an empty config path to the base class.
         /// </summary>
@@ -92,10 +95,9 @@ namespace NorbeLio.IHDComm
                 {
                     try
                     {
-                        // The ref argument is passed as out. On success the caller's variable is
-                        // replaced with whatever the service returned, which may be null; the
-                        // incoming value is never sent.
-                        nResult = proxy.GetExamDeptList(clsDeptQry, out clsListDeptInfo);
+                        // The ref argument is sent as is. On success the caller's variable is
+                        // replaced with whatever the service returned, which may be null.
+                        nResult = proxy.GetExamDeptList(clsDeptQry, ref clsListDeptInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -149,7 +151,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // Parameterless read; on success the list is replaced.
-                        nResult = proxy.GetExamClassList(out clsListExamClass);
+                        nResult = proxy.GetExamClassList(ref clsListExamClass);
                         break;
                     }
                     catch (Exception ex)
@@ -192,7 +194,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // An empty class is sent as is.
-                        nResult = proxy.GetExamSubClassList(strExamClass, out clsListExamSubClass);
+                        nResult = proxy.GetExamSubClassList(strExamClass, ref clsListExamSubClass);
                         break;
                     }
                     catch (Exception ex)
@@ -236,7 +238,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // Both class strings are sent unchecked; empty values reach the service.
-                        nResult = proxy.GetExamItemList(strExamClass, strExamSubClass, out clsListExamItem);
+                        nResult = proxy.GetExamItemList(strExamClass, strExamSubClass, ref clsListExamItem);
                         break;
                     }
                     catch (Exception ex)
@@ -280,7 +282,7 @@ namespace NorbeLio.IHDComm
                     {
                         // Returns a dictionary list rather than an exam item list, unlike
                         // GetExamItemList.
-                        nResult = proxy.GetExamItemListByExamClass(strExamClass, out clsListExamItem);
+                        nResult = proxy.GetExamItemListByExamClass(strExamClass, ref clsListExamItem);
                         break;
                     }
                     catch (Exception ex)
@@ -322,7 +324,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // Parameterless read; on success the list is replaced.
-                        nResult = proxy.GetLabDeptList(out clsListDeptInfo);
+                        nResult = proxy.GetLabDeptList(ref clsListDeptInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -365,7 +367,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // strDeptID is sent as is.
-                        nResult = proxy.GetLabSheetList(strDeptID, out clsListLabSheet);
+                        nResult = proxy.GetLabSheetList(strDeptID, ref clsListLabSheet);
                         break;
                     }
                     catch (Exception ex)
@@ -408,7 +410,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // The query object is sent as given; null is not rejected here.
-                        nResult = proxy.GetSpecimanList(clsSpecimanQry, out clsListSpeciman);
+                        nResult = proxy.GetSpecimanList(clsSpecimanQry, ref clsListSpeciman);
                         break;
                     }
                     catch (Exception ex)
@@ -452,7 +454,7 @@ namespace NorbeLio.IHDComm
                     {
                         // On success strWardCode takes the service's value, which may be null if
                         // the department has no ward.
-                        nResult = proxy.GetWardCodeByDeptCode(strDeptCode, out strWardCode);
+                        nResult = proxy.GetWardCodeByDeptCode(strDeptCode, ref strWardCode);
                         break;
                     }
                     catch (Exception ex)
@@ -495,7 +497,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // On success the caller's list is replaced by the service's list.
-                        nResult = proxy.GetDeptCodeByWardCode(strWardCode, out strListDeptCode);
+                        nResult = proxy.GetDeptCodeByWardCode(strWardCode, ref strListDeptCode);
                         break;
                     }
                     catch (Exception ex)
@@ -539,7 +541,7 @@ namespace NorbeLio.IHDComm
                     {
                         // The caller's list is replaced, not added to. On success the reference
                         // points to the list the service returned.
-                        nResult = proxy.GetChargeTypeByIdentity(strIdentity, out strListChargeType);
+                        nResult = proxy.GetChargeTypeByIdentity(strIdentity, ref strListChargeType);
                         break;
                     }
                     catch (Exception ex)
@@ -585,7 +587,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // The enum value is sent as given; no range check is done on this side.
-                        nResult = proxy.GetClinicVSCharge(strChargeType, eClinicItemClass, strClinicItemCode, out clsListClinicVSCharge);
+                        nResult = proxy.GetClinicVSCharge(strChargeType, eClinicItemClass, strClinicItemCode, ref clsListClinicVSCharge);
                         break;
                     }
                     catch (Exception ex)
@@ -632,7 +634,7 @@ namespace NorbeLio.IHDComm
                     {
                         // An empty strChargeType is passed as is. Per the summary, the service
                         // then uses the public-expense catalogue.
-                        nResult = proxy.GetCurrentPriceList(strChargeType, eChargeItemClass, strItemCode, out clsListChargeItemPrice);
+                        nResult = proxy.GetCurrentPriceList(strChargeType, eChargeItemClass, strItemCode, ref clsListChargeItemPrice);
                         break;
                     }
                     catch (Exception ex)
@@ -675,7 +677,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // The query object is sent without checks.
-                        nResult = proxy.GetClinicItemList(clsClinicItemQry, out clsListClinicItem);
+                        nResult = proxy.GetClinicItemList(clsClinicItemQry, ref clsListClinicItem);
                         break;
                     }
                     catch (Exception ex)
@@ -717,7 +719,7 @@ namespace NorbeLio.IHDComm
                     {
                         // Parameterless read. Its result code is the only sign of whether the
                         // service was reached.
-                        nResult = proxy.GetOperateingDept(out clsListDeptInfo);
+                        nResult = proxy.GetOperateingDept(ref clsListDeptInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -759,7 +761,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // The query object is sent as given.
-                        nResult = proxy.GetOperatingRoomList(clsOperatingRoomQry, out clsListOperatingRoom);
+                        nResult = proxy.GetOperatingRoomList(clsOperatingRoomQry, ref clsListOperatingRoom);
                         break;
                     }
                     catch (Exception ex)
@@ -802,7 +804,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // An empty ward code is sent as given.
-                        nResult = proxy.GetDeptListByWardCode(strWardCode, out clsListDeptInfo);
+                        nResult = proxy.GetDeptListByWardCode(strWardCode, ref clsListDeptInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -847,7 +849,7 @@ namespace NorbeLio.IHDComm
                     {
                         // The class and code are passed without checks; an empty code goes to the
                         // service as is.
-                        nResult = proxy.GetPriceItemList(eChargeItemClass, strItemCode, out clsListPriceItem);
+                        nResult = proxy.GetPriceItemList(eChargeItemClass, strItemCode, ref clsListPriceItem);
                         break;
                     }
                     catch (Exception ex)
@@ -890,7 +892,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // The query object is sent without checks.
-                        nResult = proxy.GetPriceItemListBySpec(clsPriceItemQry, out clsListPriceItem);
+                        nResult = proxy.GetPriceItemListBySpec(clsPriceItemQry, ref clsListPriceItem);
                         break;
                     }
                     catch (Exception ex)
@@ -936,7 +938,7 @@ namespace NorbeLio.IHDComm
                     {
                         // strGroupClass is passed through unchecked. The codes listed in the
                         // summary are the values callers use.
-                        nResult = proxy.GetUserGroupDeptInfo(strUserName, strGroupClass, out clsGroupDeptInfo);
+                        nResult = proxy.GetUserGroupDeptInfo(strUserName, strGroupClass, ref clsGroupDeptInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -981,7 +983,7 @@ namespace NorbeLio.IHDComm
                     {
                         // Same group class codes as GetUserGroupDeptInfo; the value is not checked
                         // here.
-                        nResult = proxy.GetDeptInfoList(strUserName, strGroupClass, out clsListGroupDeptInfo);
+                        nResult = proxy.GetDeptInfoList(strUserName, strGroupClass, ref clsListGroupDeptInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -1025,7 +1027,7 @@ namespace NorbeLio.IHDComm
                     {
                         // Returns a single item. On success clsPriceItem is replaced, even when
                         // the query matched nothing and the service returns null.
-                        nResult = proxy.GetPriceItem(clsPriceItemQry, out clsPriceItem);
+                        nResult = proxy.GetPriceItem(clsPriceItemQry, ref clsPriceItem);
                         break;
                     }
                     catch (Exception ex)
@@ -1067,7 +1069,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // No input. The result object comes wholly from the service.
-                        nResult = proxy.GetClinicIndexDeptInfo(out clsDictAndLength);
+                        nResult = proxy.GetClinicIndexDeptInfo(ref clsDictAndLength);
                         break;
                     }
                     catch (Exception ex)
@@ -1109,7 +1111,7 @@ namespace NorbeLio.IHDComm
                 {
                     try
                     {
-                        nResult = proxy.GetClinicIndexInfo(strDeptCode, out clsListClinicIndexInfo);
+                        nResult = proxy.GetClinicIndexInfo(strDeptCode, ref clsListClinicIndexInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -1152,7 +1154,7 @@ namespace NorbeLio.IHDComm
                     {
                         // strStorage is passed through unchecked; an empty value goes to the
                         // service as is.
-                        nResult = proxy.GetDrugStockInfo(strStorage, out clsDictAndLength);
+                        nResult = proxy.GetDrugStockInfo(strStorage, ref clsDictAndLength);
                         break;
                     }
                     catch (Exception ex)
@@ -1202,7 +1204,7 @@ namespace NorbeLio.IHDComm
                     {
                         // Both ref strings are overwritten from the service on success. When no
                         // attempt succeeds they keep whatever the caller passed in.
-                        bResult = proxy.IsUpdateAvailable(strAppName, strOldVer, out strNewVer, out strPackagePath);
+                        bResult = proxy.IsUpdateAvailable(strAppName, strOldVer, ref strNewVer, ref strPackagePath);
                         break;
                     }
                     catch (Exception ex)
@@ -1300,7 +1302,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // The query object is sent as given, including null.
-                        nResult = proxy.GetUpdateInfo(clsAppUpdateInfoQry, out clsListAppUpdateInfo);
+                        nResult = proxy.GetUpdateInfo(clsAppUpdateInfoQry, ref clsListAppUpdateInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -1343,7 +1345,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // The query object is sent as given; null is not rejected on this side.
-                        nResult = proxy.GetInformation(clsInformationQry, out clsListInformation);
+                        nResult = proxy.GetInformation(clsInformationQry, ref clsListInformation);
                         break;
                     }
                     catch (Exception ex)
@@ -1386,7 +1388,7 @@ namespace NorbeLio.IHDComm
                     {
                         // Same shape as GetExamClassList, but this calls a different service
                         // operation.
-                        nResult = proxy.GetOtherExamClassList(out clsListExamClass);
+                        nResult = proxy.GetOtherExamClassList(ref clsListExamClass);
                         break;
                     }
                     catch (Exception ex)
@@ -1431,7 +1433,7 @@ namespace NorbeLio.IHDComm
                     {
                         // All three ref strings are replaced together on success. When no attempt
                         // succeeds they keep the caller's values.
-                        nResult = proxy.GetLocalHospital(out strLocalHospital, out strLocalHospitalName, out strLocalViceHospitalName);
+                        nResult = proxy.GetLocalHospital(ref strLocalHospital, ref strLocalHospitalName, ref strLocalViceHospitalName);
                         break;
                     }
                     catch (Exception ex)
@@ -1489,7 +1491,7 @@ namespace NorbeLio.IHDComm
                     try
                     {
                         // Both ref strings are replaced on success and left unchanged otherwise.
-                        nResult = proxy.GetExamClassAndSubClass(strExamCode, out strExamClass, out strExamSubClass);
+                        nResult = proxy.GetExamClassAndSubClass(strExamCode, ref strExamClass, ref strExamSubClass);
                         break;
                     }
                     catch (Exception ex)
@@ -1543,7 +1545,7 @@ namespace NorbeLio.IHDComm
                     {
                         // Unlike the Ary variant, the output arrays are not reset first, so a
                         // failed call leaves the caller's arrays in place.
-                        nResult = proxy.GetExamClassAndSubClassList(strExamCode, out aryExamClass, out aryExamSubClass);
+                        nResult = proxy.GetExamClassAndSubClassList(strExamCode, ref aryExamClass, ref aryExamSubClass);
                         break;
                     }
                     catch (Exception ex)
@@ -1604,7 +1606,7 @@ namespace NorbeLio.IHDComm
                         // On success the service's arrays replace the empty ones. The classes and
                         // subclasses are presumably index-matched to aryExamCode, but that depends
                         // on the service.
-                        nResult = proxy.GetExamClassAndSubClassAry(aryExamCode, out aryExamClass, out aryExamSubClass);
+                        nResult = proxy.GetExamClassAndSubClassAry(aryExamCode, ref aryExamClass, ref aryExamSubClass);
                         break;
                     }
                     catch (Exception ex)
@@ -1785,7 +1787,7 @@ namespace NorbeLio.IHDComm
                     {
                         // nUserRole is passed through unchecked. Per the parameter note, 0 is
                         // doctor and 1 is nurse.
-                        nResult = proxy.GetToolbarShortcutList(strEmpNo, nUserRole, out clsListToolbarShortcut);
+                        nResult = proxy.GetToolbarShortcutList(strEmpNo, nUserRole, ref clsListToolbarShortcut);
                         break;
                     }
                     catch (Exception ex)

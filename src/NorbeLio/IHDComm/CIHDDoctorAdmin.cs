@@ -74,7 +74,7 @@ namespace NorbeLio.IHDComm
                     {
                         // The service's own return code is passed back unchanged; a non-zero value
                         // is not treated as an error here.
-                        nRet = client.GetStaffList(clsStaffQryInfo, ref clsListStaff);
+                        nRet = client.GetStaffList(clsStaffQryInfo, out clsListStaff);
                         break;
                     }
                     catch (Exception ex)
@@ -118,7 +118,7 @@ namespace NorbeLio.IHDComm
                 {
                     try
                     {
-                        nRet = client.GetStaffListByJob(strJob, ref clsListStaff);
+                        nRet = client.GetStaffListByJob(strJob, out clsListStaff);
                         break;
                     }
                     catch (Exception ex)
@@ -154,7 +154,7 @@ namespace NorbeLio.IHDComm
                 {
                     try
                     {
-                        nRet = client.GetDoctorDrugScaleList(clsSearDrugScale, ref clsListDrugScale);
+                        nRet = client.GetDoctorDrugScaleList(clsSearDrugScale, out clsListDrugScale);
                         break;
                     }
                     catch (Exception ex)
@@ -192,7 +192,7 @@ namespace NorbeLio.IHDComm
                 {
                     try
                     {
-                        nRet = client.GetStaffGroupClassList(ref clsListStaffGroupClass);
+                        nRet = client.GetStaffGroupClassList(out clsListStaffGroupClass);
                         break;
                     }
                     catch (Exception ex)
