@@ -1,4 +1,5 @@
 using EMRS.DataModel;
+using EMRS.Client.ChargeInfoService;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;

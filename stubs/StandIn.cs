@@ -26,7 +26,7 @@ namespace NorbeLio.StandIn
         AddressFilterMode = AddressFilterMode.Any)]
     public class StandIn : IStandIn
     {
-        private static readonly string[] aryHeaders = { "UserID", "SessionNo", "DealingNo", "Passport", "ComputerID", "PatientID", "AtDate" };
+        private static readonly string[] aryHeaders = { "UserID", "SessionNo", "DealingNo", "Passport", "ComputerID", "PatientID", "AtDate", "HospitalID" };
 
         private readonly Dictionary<string, MethodInfo> dicOperations = new Dictionary<string, MethodInfo>();
         private readonly Dictionary<string, string[]> dicUsers = new Dictionary<string, string[]>();

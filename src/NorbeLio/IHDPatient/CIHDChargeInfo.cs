@@ -1,7 +1,6 @@
 using System;
 using EMRS.DataModel;
 using System.ServiceModel;
-using IHD;
 namespace NorbeLio.IHDPatient
 {
     public class CIHDChargeInfo : CIHDBase

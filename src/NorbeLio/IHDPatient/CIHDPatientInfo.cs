@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using EMRS.DataModel;
-using NorbeLio.IHDPatient.und_IHDPatientInfo_RS;
 using System.Windows.Forms;
-using NorbeLio.und_Header_RS;
 
 namespace NorbeLio.IHDPatient
 {

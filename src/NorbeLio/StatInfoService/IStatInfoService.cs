@@ -1,4 +1,4 @@
-namespace NorbeLio.StatInfoService {
+namespace NorbeLio.IHDStatInfo {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -6,10 +6,10 @@ namespace NorbeLio.StatInfoService {
     public interface IStatInfoService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IStatInfoService/GetOutPatList", ReplyAction="http://tempuri.org/IStatInfoService/GetOutPatListResponse")]
-        int GetOutPatList(string strWardCode, System.DateTime dtDischargeDateTimeFrom, System.DateTime dtDischargeDateTimeTo, ref EMRS.DataModel.LANNEVELOutPatList clsListOutPatInfo);
+        int GetOutPatList(string strWardCode, System.DateTime dtDischargeDateTimeFrom, System.DateTime dtDischargeDateTimeTo, ref EMRS.DataModel.IHDOutPatList clsListOutPatInfo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IStatInfoService/GetPatCntByCondition", ReplyAction="http://tempuri.org/IStatInfoService/GetPatCntByConditionResponse")]
-        int GetPatCntByCondition(string strWardCode, string strDeptCode, EMRS.DataModel.LANNEVELEnumPatientStatus ePatCondition, ref int nPatCnt);
+        int GetPatCntByCondition(string strWardCode, string strDeptCode, EMRS.DataModel.IHDEnumPatientStatus ePatCondition, ref int nPatCnt);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IStatInfoService/GetPatADTCntByAction", ReplyAction="http://tempuri.org/IStatInfoService/GetPatADTCntByActionResponse")]
         int GetPatADTCntByAction(EMRS.DataModel.IHDADTLogQry clsADTLogQry, ref EMRS.DataModel.IHDADTCountList clsListADTCount);
