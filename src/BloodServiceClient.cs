@@ -1,3 +1,4 @@
+using EMRS.Client.BloodService;
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 public class BloodServiceClient : System.ServiceModel.ClientBase<IBloodService>, IBloodService {

@@ -1,5 +1,6 @@
 using System;
 using EMRS.DataModel;
+using NorbeLio.LabTestService;
 
 [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "3.0.0.0")]
 [System.Diagnostics.DebuggerStepThrough]

@@ -12,6 +12,7 @@ using System.ServiceModel.Channels;
 using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
+using System.Xml.Serialization;
 
 namespace NorbeLio.StandIn
 {
@@ -99,7 +100,8 @@ namespace NorbeLio.StandIn
                 if (k < 0)
                     reader.Skip();
                 else
-                    aryValues[k] = new DataContractSerializer(ValueType(aryParams[k]), aryParams[k].Name, strNs).ReadObject(reader);
+                    aryValues[k] = IsXml(op) ? XmlPart(ValueType(aryParams[k]), aryParams[k].Name, strNs).Deserialize(reader)
+                        : new DataContractSerializer(ValueType(aryParams[k]), aryParams[k].Name, strNs).ReadObject(reader);
             }
             for (int k = 0; k < aryParams.Length; k++)
             {
@@ -156,6 +158,20 @@ namespace NorbeLio.StandIn
             return op.DeclaringType.GetCustomAttribute<ServiceContractAttribute>().Namespace ?? "http://tempuri.org/";
         }
 
+        /// <summary>
+        /// Whether the operation's parts go by XmlSerializer rather than the data-contract serializer.
+        /// </summary>
+        private static bool IsXml(MethodInfo op)
+        {
+            return op.GetCustomAttribute<XmlSerializerFormatAttribute>() != null
+                || op.DeclaringType.GetCustomAttribute<XmlSerializerFormatAttribute>() != null;
+        }
+
+        private static XmlSerializer XmlPart(Type t, string strName, string strNs)
+        {
+            return new XmlSerializer(t, null, new Type[0], new XmlRootAttribute(strName) { Namespace = strNs }, strNs);
+        }
+
         private static Type ValueType(ParameterInfo p)
         {
             return p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType;
@@ -209,7 +225,10 @@ namespace NorbeLio.StandIn
 
             private void Write(XmlDictionaryWriter writer, string strName, Type t, object objValue)
             {
-                new DataContractSerializer(t, strName, strNs).WriteObject(writer, objValue);
+                if (IsXml(op))
+                    XmlPart(t, strName, strNs).Serialize(writer, objValue);
+                else
+                    new DataContractSerializer(t, strName, strNs).WriteObject(writer, objValue);
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using EMRS.DataModel;
+using NorbeLio.IHDIntgViewAccess.IntegView_References;
 
 namespace NorbeLio.IHDClinic
 {

@@ -4,10 +4,7 @@ using System.Linq;
 using ModelMapping;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
-using NorbeLio.ServiceReference_MSW;
-using NorbeLio.IHDClinicService;
 using EMRS.DataModel;
-using EMRS.Utility;
 using System.Transactions;
 using System.ServiceModel;
 namespace NorbeLio.IHDClinic

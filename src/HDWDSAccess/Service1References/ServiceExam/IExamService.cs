@@ -1,4 +1,4 @@
-namespace HDWDSAccess.Service1References.ServiceExam {
+namespace NorbeLio {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
