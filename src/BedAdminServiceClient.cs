@@ -1,3 +1,4 @@
+using EMRS.Client.BedAdminService;
 using EMRS.DataModel;
 
 [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -29,27 +29,27 @@ public class NurseDispServiceClient : ClientBase<INurseDispService>, INurseDispS
     {
     }
 
-    public int SearchNormalNurseRecordSheet(LANNEVELNormalNurseRecordSheetQry clsNNRQry, ref LANNEVELNormalNurseRecordSheetList clslistNNRSheet)
+    public int SearchNormalNurseRecordSheet(IHDNormalNurseRecordSheetQry clsNNRQry, ref IHDNormalNurseRecordSheetList clslistNNRSheet)
     {
         return base.Channel.SearchNormalNurseRecordSheet(clsNNRQry, ref clslistNNRSheet);
     }
 
-    public int SearchSpecialNurseImageSheet(LANNEVELNurseRecordImageSheetQry clsNurseRecordImageSheetQry, ref LANNEVELNormalOrSpecialImageSheetList clsListNormalRecordImageSheet)
+    public int SearchSpecialNurseImageSheet(IHDNurseRecordImageSheetQry clsNurseRecordImageSheetQry, ref IHDNormalOrSpecialImageSheetList clsListNormalRecordImageSheet)
     {
         return base.Channel.SearchSpecialNurseImageSheet(clsNurseRecordImageSheetQry, ref clsListNormalRecordImageSheet);
     }
 
-    public int SearchSpecialNurseRecord(LANNEVELSpecialNurseRecordQry clsSNRQry, ref LANNEVELSpecialNurseRecordList clslistSNR)
+    public int SearchSpecialNurseRecord(IHDSpecialNurseRecordQry clsSNRQry, ref IHDSpecialNurseRecordList clslistSNR)
     {
         return base.Channel.SearchSpecialNurseRecord(clsSNRQry, ref clslistSNR);
     }
 
-    public int UpdateIllPatientNurseRecordPlan(LANNEVELIllPatientNurseRecordPlanList clsListIllPatientNurseRecordPlan)
+    public int UpdateIllPatientNurseRecordPlan(IHDIllPatientNurseRecordPlanList clsListIllPatientNurseRecordPlan)
     {
         return base.Channel.UpdateIllPatientNurseRecordPlan(clsListIllPatientNurseRecordPlan);
     }
 
-    public int UpdatePatVitalSignsRec(LANNEVELVitalSignsRecList clsListVitalSignsRec, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+    public int UpdatePatVitalSignsRec(IHDVitalSignsRecList clsListVitalSignsRec, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
     {
         return base.Channel.UpdatePatVitalSignsRec(clsListVitalSignsRec, clsListActIndexTemp, ref clsListActIndex);
     }
@@ -59,7 +59,7 @@ public class NurseDispServiceClient : ClientBase<INurseDispService>, INurseDispS
         return base.Channel.UpdateSpecialNurseRecordPrintFlag(lstSerialNo);
     }
 
-    public int GetVitalSignAndCustomizeSignInfo(LANNEVELActDetailQuery clsVitalSignActQry, List<string> listItemName, LANNEVELActIndexInfoList clsListActIndexInfo, ref LANNEVELVitalSignsRecList clsListVitalSignsRec)
+    public int GetVitalSignAndCustomizeSignInfo(IHDActDetailQuery clsVitalSignActQry, List<string> listItemName, IHDActIndexInfoList clsListActIndexInfo, ref IHDVitalSignsRecList clsListVitalSignsRec)
     {
         return base.Channel.GetVitalSignAndCustomizeSignInfo(clsVitalSignActQry, listItemName, clsListActIndexInfo, ref clsListVitalSignsRec);
     }
@@ -69,7 +69,7 @@ public class NurseDispServiceClient : ClientBase<INurseDispService>, INurseDispS
         return base.Channel.GetOrderPatsNum(strWardCode, dtLogDateTimeFrom, dtLogDateTimeTo, ref nOrderingOperationNum, ref nChildbirthNum);
     }
 
-    public int GetSpecialAccountContent(string strWardCode, DateTime dtLogDateTimeFrom, DateTime dtLogDateTimeTo, ref LANNEVELOrderList lstOrder)
+    public int GetSpecialAccountContent(string strWardCode, DateTime dtLogDateTimeFrom, DateTime dtLogDateTimeTo, ref IHDOrderList lstOrder)
     {
         return base.Channel.GetSpecialAccountContent(strWardCode, dtLogDateTimeFrom, dtLogDateTimeTo, ref lstOrder);
     }
@@ -84,37 +84,37 @@ public class NurseDispServiceClient : ClientBase<INurseDispService>, INurseDispS
         return base.Channel.GetDeadPatNum(strWardCode, dtLogDateTimeFrom, dtLogDateTimeTo, ref nDeadPatNum);
     }
 
-    public int GetOperationOrderList(string strWardCode, ref LANNEVELOrderList lstOrder)
+    public int GetOperationOrderList(string strWardCode, ref IHDOrderList lstOrder)
     {
         return base.Channel.GetOperationOrderList(strWardCode, ref lstOrder);
     }
 
-    public int GetChildBirthOrderList(string strWardCode, ref LANNEVELOrderList lstOrder)
+    public int GetChildBirthOrderList(string strWardCode, ref IHDOrderList lstOrder)
     {
         return base.Channel.GetChildBirthOrderList(strWardCode, ref lstOrder);
     }
 
-    public int DeleteCriticalNurseRecordSheet(LANNEVELCriticalNurseRecordSheetList clsListCriticalNurseRecordSheet)
+    public int DeleteCriticalNurseRecordSheet(IHDCriticalNurseRecordSheetList clsListCriticalNurseRecordSheet)
     {
         return base.Channel.DeleteCriticalNurseRecordSheet(clsListCriticalNurseRecordSheet);
     }
 
-    public int DeleteIllPatientNurseRecordPlan(LANNEVELIllPatientNurseRecordPlanList clslistIllPNRP)
+    public int DeleteIllPatientNurseRecordPlan(IHDIllPatientNurseRecordPlanList clslistIllPNRP)
     {
         return base.Channel.DeleteIllPatientNurseRecordPlan(clslistIllPNRP);
     }
 
-    public int DeleteNormalNurseRecordSheet(LANNEVELNormalNurseRecordSheetList clslistNNRSheet)
+    public int DeleteNormalNurseRecordSheet(IHDNormalNurseRecordSheetList clslistNNRSheet)
     {
         return base.Channel.DeleteNormalNurseRecordSheet(clslistNNRSheet);
     }
 
-    public int DeleteNurseRecordTemplateList(LANNEVELNurseRecordTemplateList clsListTemplateDelete)
+    public int DeleteNurseRecordTemplateList(IHDNurseRecordTemplateList clsListTemplateDelete)
     {
         return base.Channel.DeleteNurseRecordTemplateList(clsListTemplateDelete);
     }
 
-    public int DeletePatVitalSignsRecByEntity(LANNEVELVitalSignsRec clsVitalSignsRec)
+    public int DeletePatVitalSignsRecByEntity(IHDVitalSignsRec clsVitalSignsRec)
     {
         return base.Channel.DeletePatVitalSignsRecByEntity(clsVitalSignsRec);
     }
@@ -124,17 +124,17 @@ public class NurseDispServiceClient : ClientBase<INurseDispService>, INurseDispS
         return base.Channel.DeletePatVitalSignsRec(strPatID, nVisitID, dtRecordingDate);
     }
 
-    public int DeleteSpecialNurseRecord(LANNEVELSpecialNurseRecordList clslistSNR)
+    public int DeleteSpecialNurseRecord(IHDSpecialNurseRecordList clslistSNR)
     {
         return base.Channel.DeleteSpecialNurseRecord(clslistSNR);
     }
 
-    public int GetCriticalTendPlanTemplate(LANNEVELCriticalTendPlanTemplateQry clsCTPTQry, ref LANNEVELCriticalTendPlanTemplateList clsListCTPT)
+    public int GetCriticalTendPlanTemplate(IHDCriticalTendPlanTemplateQry clsCTPTQry, ref IHDCriticalTendPlanTemplateList clsListCTPT)
     {
         return base.Channel.GetCriticalTendPlanTemplate(clsCTPTQry, ref clsListCTPT);
     }
 
-    public int GetDeliverRankInfo(LANNEVELRankQry clsRankQry, ref LANNEVELDeliverRankList clsListDeliverRank)
+    public int GetDeliverRankInfo(IHDRankQry clsRankQry, ref IHDDeliverRankList clsListDeliverRank)
     {
         return base.Channel.GetDeliverRankInfo(clsRankQry, ref clsListDeliverRank);
     }
@@ -149,112 +149,112 @@ public class NurseDispServiceClient : ClientBase<INurseDispService>, INurseDispS
         return base.Channel.GetMinVitalSignsValue(strPatientId, nVisitId, dtStartDate, dtEndDate, ref strMinValues);
     }
 
-    public int GetNurseRecordTemplateList(string strDeptCode, int nShareLevel, ref LANNEVELNurseRecordTemplateList clsListNurseRecordTemplate)
+    public int GetNurseRecordTemplateList(string strDeptCode, int nShareLevel, ref IHDNurseRecordTemplateList clsListNurseRecordTemplate)
     {
         return base.Channel.GetNurseRecordTemplateList(strDeptCode, nShareLevel, ref clsListNurseRecordTemplate);
     }
 
-    public int GetNursingOrderList(ref LANNEVELNursingOrderList clsListNursingOrder)
+    public int GetNursingOrderList(ref IHDNursingOrderList clsListNursingOrder)
     {
         return base.Channel.GetNursingOrderList(ref clsListNursingOrder);
     }
 
-    public int GetPatVitalSignsRecList(LANNEVELVitalSignsQry clsVitalSignsQry, ref LANNEVELVitalSignsRecList clsListVitalSignsRec)
+    public int GetPatVitalSignsRecList(IHDVitalSignsQry clsVitalSignsQry, ref IHDVitalSignsRecList clsListVitalSignsRec)
     {
         return base.Channel.GetPatVitalSignsRecList(clsVitalSignsQry, ref clsListVitalSignsRec);
     }
 
-    public int GetPatVitalSignsRecListByDate(string strPatientId, int nVisitId, DateTime dtStartDate, DateTime dtEndDate, ref LANNEVELVitalSignsRecList clsListVitalSignsRec)
+    public int GetPatVitalSignsRecListByDate(string strPatientId, int nVisitId, DateTime dtStartDate, DateTime dtEndDate, ref IHDVitalSignsRecList clsListVitalSignsRec)
     {
         return base.Channel.GetPatVitalSignsRecListByDate(strPatientId, nVisitId, dtStartDate, dtEndDate, ref clsListVitalSignsRec);
     }
 
-    public int GetPatVitalSignsRecListByPatientList(LANNEVELVitalSignQry clsVitalSignsQry, ref LANNEVELVitalSignsRecList clsListVitalSignsRec)
+    public int GetPatVitalSignsRecListByPatientList(IHDVitalSignQry clsVitalSignsQry, ref IHDVitalSignsRecList clsListVitalSignsRec)
     {
         return base.Channel.GetPatVitalSignsRecListByPatientList(clsVitalSignsQry, ref clsListVitalSignsRec);
     }
 
-    public int InsertPatVitalSignsRec(LANNEVELVitalSignsRecList clsListVitalSignsRec)
+    public int InsertPatVitalSignsRec(IHDVitalSignsRecList clsListVitalSignsRec)
     {
         return base.Channel.InsertPatVitalSignsRec(clsListVitalSignsRec);
     }
 
-    public int SaveCriticalNurseRecordSheet(LANNEVELCriticalNurseRecordSheetList clsListCriticalNurseRecordSheet, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+    public int SaveCriticalNurseRecordSheet(IHDCriticalNurseRecordSheetList clsListCriticalNurseRecordSheet, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
     {
         return base.Channel.SaveCriticalNurseRecordSheet(clsListCriticalNurseRecordSheet, clsListActIndexTemp, ref clsListActIndex);
     }
 
-    public int SaveCriticalTendPlanTemplate(int[] lstDelTemplateSerialNo, LANNEVELCriticalTendPlanTemplateList clsListCTPT)
+    public int SaveCriticalTendPlanTemplate(int[] lstDelTemplateSerialNo, IHDCriticalTendPlanTemplateList clsListCTPT)
     {
         return base.Channel.SaveCriticalTendPlanTemplate(lstDelTemplateSerialNo, clsListCTPT);
     }
 
-    public int SaveDeliverRank(LANNEVELDeliverRankList clsListDeliverRank)
+    public int SaveDeliverRank(IHDDeliverRankList clsListDeliverRank)
     {
         return base.Channel.SaveDeliverRank(clsListDeliverRank);
     }
 
-    public int SaveIllPatientNurseRecordPlan(LANNEVELIllPatientNurseRecordPlanList clslistIllPNRP, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+    public int SaveIllPatientNurseRecordPlan(IHDIllPatientNurseRecordPlanList clslistIllPNRP, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
     {
         return base.Channel.SaveIllPatientNurseRecordPlan(clslistIllPNRP, clsListActIndexTemp, ref clsListActIndex);
     }
 
-    public int SaveNormalNurseRecord(LANNEVELNormalNurseRecord clsNNRSummary, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+    public int SaveNormalNurseRecord(IHDNormalNurseRecord clsNNRSummary, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
     {
         return base.Channel.SaveNormalNurseRecord(clsNNRSummary, clsListActIndexTemp, ref clsListActIndex);
     }
 
-    public int SaveNormalNurseRecordSheet(LANNEVELNormalNurseRecordSheetList clsListNormalNurseRecordSheet, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+    public int SaveNormalNurseRecordSheet(IHDNormalNurseRecordSheetList clsListNormalNurseRecordSheet, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
     {
         return base.Channel.SaveNormalNurseRecordSheet(clsListNormalNurseRecordSheet, clsListActIndexTemp, ref clsListActIndex);
     }
 
-    public int SaveNurseRecordImageSheet(LANNEVELNurseRecordImageSheetQry clsNurseRecordImageSheetQry, LANNEVELNurseRecordImageSheetList clsListNurseRecordImageSheet)
+    public int SaveNurseRecordImageSheet(IHDNurseRecordImageSheetQry clsNurseRecordImageSheetQry, IHDNurseRecordImageSheetList clsListNurseRecordImageSheet)
     {
         return base.Channel.SaveNurseRecordImageSheet(clsNurseRecordImageSheetQry, clsListNurseRecordImageSheet);
     }
 
-    public int SaveNurseRecordTemplateList(LANNEVELNurseRecordTemplateList clsListTemplateInsert, LANNEVELNurseRecordTemplateList clsListTemplateUpdate)
+    public int SaveNurseRecordTemplateList(IHDNurseRecordTemplateList clsListTemplateInsert, IHDNurseRecordTemplateList clsListTemplateUpdate)
     {
         return base.Channel.SaveNurseRecordTemplateList(clsListTemplateInsert, clsListTemplateUpdate);
     }
 
-    public int SaveNursingOrderList(long[] lstSerialNo, LANNEVELNursingOrderList clsListUpdateNursingOrder, ref LANNEVELNursingOrderList clsListInsertNursingOrder)
+    public int SaveNursingOrderList(long[] lstSerialNo, IHDNursingOrderList clsListUpdateNursingOrder, ref IHDNursingOrderList clsListInsertNursingOrder)
     {
         return base.Channel.SaveNursingOrderList(lstSerialNo, clsListUpdateNursingOrder, ref clsListInsertNursingOrder);
     }
 
-    public int SavePatVitalSignsRec(string strPatID, int nVisitID, DateTime dtRecordingDate, LANNEVELVitalSignsRecList clsListVitalSignsRec, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+    public int SavePatVitalSignsRec(string strPatID, int nVisitID, DateTime dtRecordingDate, IHDVitalSignsRecList clsListVitalSignsRec, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
     {
         return base.Channel.SavePatVitalSignsRec(strPatID, nVisitID, dtRecordingDate, clsListVitalSignsRec, clsListActIndexTemp, ref clsListActIndex);
     }
 
-    public int SaveSpecialNurseRecord(LANNEVELSpecialNurseRecordList clslistSNR, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+    public int SaveSpecialNurseRecord(IHDSpecialNurseRecordList clslistSNR, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
     {
         return base.Channel.SaveSpecialNurseRecord(clslistSNR, clsListActIndexTemp, ref clsListActIndex);
     }
 
-    public int SaveVitalSignsRec(LANNEVELVitalSignsRecList clsListVitalSignsRec, LANNEVELVitalSignsRecList clsListDeleteVitalSignsRec, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+    public int SaveVitalSignsRec(IHDVitalSignsRecList clsListVitalSignsRec, IHDVitalSignsRecList clsListDeleteVitalSignsRec, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
     {
         return base.Channel.SaveVitalSignsRec(clsListVitalSignsRec, clsListDeleteVitalSignsRec, clsListActIndexTemp, ref clsListActIndex);
     }
 
-    public int SearchCriticalNurseRecordSheet(LANNEVELCriticalNurseRecordSheetQry clsCNRQry, ref LANNEVELCriticalNurseRecordSheetList clsListCriticalNurseRecordSheet)
+    public int SearchCriticalNurseRecordSheet(IHDCriticalNurseRecordSheetQry clsCNRQry, ref IHDCriticalNurseRecordSheetList clsListCriticalNurseRecordSheet)
     {
         return base.Channel.SearchCriticalNurseRecordSheet(clsCNRQry, ref clsListCriticalNurseRecordSheet);
     }
 
-    public int SearchIllPatientNurseRecordPlan(LANNEVELIllPatientNurseRecordPlanQry clsIllPatientNurseRecordPlanQry, ref LANNEVELIllPatientNurseRecordPlanList clsListIllPatientNurseRecordPlan)
+    public int SearchIllPatientNurseRecordPlan(IHDIllPatientNurseRecordPlanQry clsIllPatientNurseRecordPlanQry, ref IHDIllPatientNurseRecordPlanList clsListIllPatientNurseRecordPlan)
     {
         return base.Channel.SearchIllPatientNurseRecordPlan(clsIllPatientNurseRecordPlanQry, ref clsListIllPatientNurseRecordPlan);
     }
 
-    public int SearchNormalNurseImageSheet(LANNEVELNurseRecordImageSheetQry clsNurseRecordImageSheetQry, ref LANNEVELNormalOrSpecialImageSheetList clsListNormalRecordImageSheet)
+    public int SearchNormalNurseImageSheet(IHDNurseRecordImageSheetQry clsNurseRecordImageSheetQry, ref IHDNormalOrSpecialImageSheetList clsListNormalRecordImageSheet)
     {
         return base.Channel.SearchNormalNurseImageSheet(clsNurseRecordImageSheetQry, ref clsListNormalRecordImageSheet);
     }
 
-    public int SearchNormalNurseRecord(LANNEVELNormalNurseRecordQry clsNNRQry, ref LANNEVELNormalNurseRecordInfo clsNNRInfo)
+    public int SearchNormalNurseRecord(IHDNormalNurseRecordQry clsNNRQry, ref IHDNormalNurseRecordInfo clsNNRInfo)
     {
         return base.Channel.SearchNormalNurseRecord(clsNNRQry, ref clsNNRInfo);
     }

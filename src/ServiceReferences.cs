@@ -2,6 +2,7 @@ using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.ServiceModel;
 using EMRS.DataModel;
+using NorbeLio.RecordService;
 using System;
 
 [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]

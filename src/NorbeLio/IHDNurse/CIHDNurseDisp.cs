@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using EMRS.DataModel;
 
-using NorbeLio.IHDNurse.IHDNurseService;
 
 
 namespace NorbeLio.IHDNurse

@@ -1,5 +1,3 @@
-using NorbeLio.IHDNurse.MessageHeader;
-using NorbeLio.IHDNurse.OrderTreatService;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

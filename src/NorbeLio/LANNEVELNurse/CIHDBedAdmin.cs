@@ -1,6 +1,5 @@
 using System;
 using EMRS.DataModel;
-using EMRS.LANNEVELAppInterface.Utilities;
 
 using System.ServiceModel.Channels;
 using System.ServiceModel;
@@ -49,7 +48,7 @@ namespace NorbeLio.LANNEVELNurse
         /// <param name="strWardCode">科室代码</param>
         /// <param name="clsListBedPatInfo">病床信息列表</param>
         /// <returns>执行结果</returns>
-        public int GetBedPatInfoList(string strWardCode, ref LANNEVELBedPatInfoList clsListBedPatInfo)
+        public int GetBedPatInfoList(string strWardCode, ref IHDBedPatInfoList clsListBedPatInfo)
         {
             // Stays 1 if the retry loop ends without a successful call. That happens only when
             // AgainConnect returns without throwing on the last attempt, or when nConnectCount is
@@ -103,7 +102,7 @@ namespace NorbeLio.LANNEVELNurse
         /// <param name="clsBedInfoQry">病床信息查询条件</param>
         /// <param name="nBedCnt">病区数据</param>
         /// <returns>执行结果</returns>
-        public int GetBedCount(LANNEVELBedInfoQry clsBedInfoQry, ref int nBedCnt)
+        public int GetBedCount(IHDBedInfoQry clsBedInfoQry, ref int nBedCnt)
         {
             int nResult = 1;
 
@@ -144,7 +143,7 @@ namespace NorbeLio.LANNEVELNurse
         /// <param name="clsBedInfoQry">病床信息查询条件</param>
         /// <param name="clsListBedInfo">病床信息列表</param>
         /// <returns>执行结果</returns>
-        public int SearchBedInfoList(LANNEVELBedInfoQry clsBedInfoQry, ref LANNEVELBedInfoList clsListBedInfo)
+        public int SearchBedInfoList(IHDBedInfoQry clsBedInfoQry, ref IHDBedInfoList clsListBedInfo)
         {
             int nResult = 1;
             BedAdminServiceClient clsBedAdmin = GetInstance();
@@ -184,7 +183,7 @@ namespace NorbeLio.LANNEVELNurse
         /// </summary>
         /// <param name="clsBedInfo">病床信息</param>
         /// <returns>执行结果</returns>
-        public int UpdateBedInfo(LANNEVELBedInfo clsBedInfo)
+        public int UpdateBedInfo(IHDBedInfo clsBedInfo)
         {
             int nResult = 1;
             BedAdminServiceClient clsBedAdmin = GetInstance();
@@ -226,7 +225,7 @@ namespace NorbeLio.LANNEVELNurse
         /// </summary>
         /// <param name="clsBedInfo">病床信息</param>
         /// <returns>执行结果</returns>
-        public int InsertBed(LANNEVELBedInfo clsBedInfo)
+        public int InsertBed(IHDBedInfo clsBedInfo)
         {
             int nResult = 1;
             BedAdminServiceClient clsBedAdmin = GetInstance();
@@ -267,7 +266,7 @@ namespace NorbeLio.LANNEVELNurse
         /// </summary>
         /// <param name="clsBedInfo">病床信息</param>
         /// <returns>执行结果</returns>
-        public int DeleteBed(LANNEVELBedInfo clsBedInfo)
+        public int DeleteBed(IHDBedInfo clsBedInfo)
         {
             int nResult = 1;
             BedAdminServiceClient clsBedAdmin = GetInstance();
@@ -306,7 +305,7 @@ namespace NorbeLio.LANNEVELNurse
         /// </summary>
         /// <param name="clsListChanegBed">换床列表</param>
         /// <returns>执行结果</returns>
-        public int ChangeBed(LANNEVELChangeBedList clsListChanegBed)
+        public int ChangeBed(IHDChangeBedList clsListChanegBed)
         {
             int nResult = 1;
             BedAdminServiceClient clsBedAdmin = GetInstance();
@@ -348,7 +347,7 @@ namespace NorbeLio.LANNEVELNurse
         /// <param name="clsBedInfoQry">病床信息查询条件</param>
         /// <param name="nBedCnt">病床病人数</param>
         /// <returns>执行结果</returns>
-        public int GetBedPatCount(LANNEVELBedInfoQry clsBedInfoQry, ref int nBedCnt)
+        public int GetBedPatCount(IHDBedInfoQry clsBedInfoQry, ref int nBedCnt)
         {
             int nResult = 1;
             BedAdminServiceClient clsBedAdmin = GetInstance();
@@ -395,7 +394,7 @@ namespace NorbeLio.LANNEVELNurse
         /// <param name="clsListRemindCaption">提醒标题列表</param>
         /// <param name="clsListPatDiagnosis">病人诊断列表</param>
         /// <returns>执行结果</returns>
-        public int NurseLogin(string strWardCode, string strDBUser, LANNEVELEnumDiagnosisType? eDiagnosisType, ref LANNEVELBedPatInfoList clsListBedPatInfo, ref LANNEVELRemindCaptionList clsListRemindCaption, ref LANNEVELPatDiagnosisList clsListPatDiagnosis)
+        public int NurseLogin(string strWardCode, string strDBUser, IHDEnumDiagnosisType? eDiagnosisType, ref IHDBedPatInfoList clsListBedPatInfo, ref IHDRemindCaptionList clsListRemindCaption, ref IHDPatDiagnosisList clsListPatDiagnosis)
         {
             int nResult = 1;
             BedAdminServiceClient clsBedAdmin = GetInstance();
@@ -441,7 +440,7 @@ namespace NorbeLio.LANNEVELNurse
         /// <param name="clsLANNEVELPatMrQuery">条件实体</param>
         /// <param name="clsMRInfo">病历基本信息</param>
         /// <returns>执行结果</returns>
-        public int DoctorLogin(LANNEVELPatMrQuery clsLANNEVELPatMrQuery, ref LANNEVELPatMrInfo clsMRInfo)
+        public int DoctorLogin(IHDPatMrQuery clsLANNEVELPatMrQuery, ref IHDPatMrInfo clsMRInfo)
         {
             int nResult = 1;
             BedAdminServiceClient clsBedAdmin = GetInstance();
