@@ -1,3 +1,4 @@
+using NorbeLio.OutPrescWcfService;
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 public class OutPrescServiceClient : System.ServiceModel.ClientBase<IOutPrescService>, IOutPrescService {

@@ -2,6 +2,7 @@ using System;
 namespace NorbeLio.IHDDiagTreat
 {
     using EMRS.DataModel;
+    using NorbeLio.DocTreatWS;
 
     /// <summary>
     /// DiagTreatAdminService服务客户端
@@ -40,17 +41,17 @@ namespace NorbeLio.IHDDiagTreat
         /// </summary>
         /// <param name="clsClinicRecQry">就诊记录查询实体</param>
         /// <param name="clsListClinicRec">就诊记录列表</param>
-        public int GetClinicRecords(IHDClinicRecQry clsClinicRecQry, ref IHDClinicRecList clsListClinicRec)
+        public int GetClinicRecords(IHDClinicRecQry clsClinicRecQry, out IHDClinicRecList clsListClinicRec)
         {
-            return Channel.GetClinicRecords(clsClinicRecQry, ref clsListClinicRec);
+            return Channel.GetClinicRecords(clsClinicRecQry, out clsListClinicRec);
         }
 
         /// <summary>
         /// 根据条件查询门诊病历
         /// </summary>
-        public int GetOutpMRs(IHDOutpMRQry clsOutpMRQry, ref IHDOutpMRList clsListOutpMR)
+        public int GetOutpMRs(IHDOutpMRQry clsOutpMRQry, out IHDOutpMRList clsListOutpMR)
         {
-            return Channel.GetOutpMRs(clsOutpMRQry, ref clsListOutpMR);
+            return Channel.GetOutpMRs(clsOutpMRQry, out clsListOutpMR);
         }
 
         /// <summary>
@@ -64,9 +65,9 @@ namespace NorbeLio.IHDDiagTreat
         /// <summary>
         /// 检索门诊处方记录
         /// </summary>
-        public int SearchOutpPrescs(IHDPrescsQryList clsListPresecQry, ref IHDOutpPrescList clsListOutpPresc)
+        public int SearchOutpPrescs(IHDPrescsQryList clsListPresecQry, out IHDOutpPrescList clsListOutpPresc)
         {
-            return Channel.SearchOutpPrescs(clsListPresecQry, ref clsListOutpPresc);
+            return Channel.SearchOutpPrescs(clsListPresecQry, out clsListOutpPresc);
         }
 
         /// <summary>
@@ -83,9 +84,9 @@ namespace NorbeLio.IHDDiagTreat
         /// <param name="dtVisitDate">就诊日期</param>
         /// <param name="nVisitNO">就诊流水号</param>
         /// <param name="clsListOutpTreat">列表</param>
-        public int GetOutpTreats(DateTime dtVisitDate, int nVisitNO, ref IHDOutpTreatList clsListOutpTreat)
+        public int GetOutpTreats(DateTime dtVisitDate, int nVisitNO, out IHDOutpTreatList clsListOutpTreat)
         {
-            return Channel.GetOutpTreats(dtVisitDate, nVisitNO, ref clsListOutpTreat);
+            return Channel.GetOutpTreats(dtVisitDate, nVisitNO, out clsListOutpTreat);
         }
 
         /// <summary>
@@ -102,9 +103,9 @@ namespace NorbeLio.IHDDiagTreat
         /// <param name="dtVisitDate">病历日期</param>
         /// <param name="nVisitNO">病历流水号</param>
         /// <param name="clsOutpOrder">门诊医嘱记录</param>
-        public int GetOutpOrders(DateTime dtVisitDate, int nVisitNO, ref IHDOutpOrder clsOutpOrder)
+        public int GetOutpOrders(DateTime dtVisitDate, int nVisitNO, out IHDOutpOrder clsOutpOrder)
         {
-            return Channel.GetOutpOrders(dtVisitDate, nVisitNO, ref clsOutpOrder);
+            return Channel.GetOutpOrders(dtVisitDate, nVisitNO, out clsOutpOrder);
         }
 
         /// <summary>
@@ -150,17 +151,17 @@ namespace NorbeLio.IHDDiagTreat
         /// <summary>
         /// 产生门诊医嘱记录的医嘱流水号
         /// </summary>
-        public int FetchNewOutpOrderSeriesNo(ref string strSerialNo)
+        public int FetchNewOutpOrderSeriesNo(out string strSerialNo)
         {
-            return Channel.FetchNewOutpOrderSeriesNo(ref strSerialNo);
+            return Channel.FetchNewOutpOrderSeriesNo(out strSerialNo);
         }
 
         /// <summary>
         /// 产生一个新的处方ID
         /// </summary>
-        public int FetchNewOutpPrescID(ref int nPrescID)
+        public int FetchNewOutpPrescID(out int nPrescID)
         {
-            return Channel.FetchNewOutpPrescID(ref nPrescID);
+            return Channel.FetchNewOutpPrescID(out nPrescID);
         }
 
         /// <summary>
@@ -170,11 +171,11 @@ namespace NorbeLio.IHDDiagTreat
             IHDOutpPrescList clsListOutpPresc_Insert, IHDOutpPrescList clsListOutpPresc_Update,
             IHDOutpTreatList clsListOutpTreat_Delete, IHDOutpTreatList clsListOutpTreat_Insert,
             IHDOutpTreatList clsListOutpTreat_Update, bool bOutpOrder, ref IHDOutpOrder clsOutpOrder,
-            IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
+            IHDActIndexTempList clsListActIndexTemp, out IHDActIndexInfoList clsListActIndex)
         {
             return Channel.SaveOutpTreatAndPresc(clsListOutpPresc_Delete, clsListOutpPresc_Insert, clsListOutpPresc_Update,
                 clsListOutpTreat_Delete, clsListOutpTreat_Insert, clsListOutpTreat_Update,
-                bOutpOrder, ref clsOutpOrder, clsListActIndexTemp, ref clsListActIndex);
+                bOutpOrder, ref clsOutpOrder, clsListActIndexTemp, out clsListActIndex);
         }
         #endregion
 
@@ -182,9 +183,9 @@ namespace NorbeLio.IHDDiagTreat
         /// <summary>
         /// 取回符合条件的随诊计划信息列表
         /// </summary>
-        public int GetFollowupVisitPlanList(IHDFollowupVisitPlanQry clsFollowupVisitPlanQry, ref IHDFollowupVisitPlanList clsListFollowupVisitPlan)
+        public int GetFollowupVisitPlanList(IHDFollowupVisitPlanQry clsFollowupVisitPlanQry, out IHDFollowupVisitPlanList clsListFollowupVisitPlan)
         {
-            return Channel.GetFollowupVisitPlanList(clsFollowupVisitPlanQry, ref clsListFollowupVisitPlan);
+            return Channel.GetFollowupVisitPlanList(clsFollowupVisitPlanQry, out clsListFollowupVisitPlan);
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using ModelMapping;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using NorbeLio.ServiceReference1;
 using EMRS.DataModel;
 namespace NorbeLio.IHDOutDocOperation
 {

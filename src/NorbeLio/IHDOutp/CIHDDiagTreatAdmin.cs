@@ -1,6 +1,6 @@
 using System;
 using EMRS.DataModel;
-using NorbeLio.IHDDiagTreatAdmin;
+using NorbeLio.IHDDiagTreat;
 
 namespace NorbeLio.IHDOutp
 {
@@ -65,7 +65,7 @@ namespace NorbeLio.IHDOutp
                 // The hospital ID is added to the message headers after the client and its headers
                 // are set up, and before any attempt is made. Each retry therefore carries the
                 // same ID.
-                NorbeLio.IHDDiagTreatAdmin.MessageHeaderClient.AddHospitalID(strHospitalID);
+                MessageHeaderClient.AddHospitalID(strHospitalID);
                 StartSW();
                 int i = 0;
                 // Each failed attempt goes to AgainConnect with its index. A successful call

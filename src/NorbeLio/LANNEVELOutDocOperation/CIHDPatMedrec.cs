@@ -1,6 +1,5 @@
 using System;
 using EMRS.DataModel;
-using EMRS.LANNEVELAppInterface.Utilities;
 
 using System.ServiceModel.Channels;
 using System.ServiceModel;

@@ -25,7 +25,7 @@ namespace NorbeLio.OutDocWcfService {
         int InsertOutpOrderDesc(ref EMRS.DataModel.IHDTBDOutpOrderDesc clsOutpOrderDesc);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOutDocOperationService/SearchOutpPrescStorage", ReplyAction="http://tempuri.org/IOutDocOperationService/SearchOutpPrescStorageResponse")]
-        int SearchOutpPrescStorage(string strChargeTypeName, ref EMRS.DataModel.LANNEVELOutpPrescStorageList clsListOutpPrescStorage);
+        int SearchOutpPrescStorage(string strChargeTypeName, ref EMRS.DataModel.IHDOutpPrescStorageList clsListOutpPrescStorage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOutDocOperationService/InsertOutpDoctorPrescItemsList", ReplyAction="http://tempuri.org/IOutDocOperationService/InsertOutpDoctorPrescItemsListResponse")]
         int InsertOutpDoctorPrescItemsList(EMRS.DataModel.IHDTBDOutpDoctorPrescItemsList clsListOutpDoctorPrescItems);
@@ -86,16 +86,16 @@ namespace NorbeLio.OutPrescWcfService {
     public interface IOutPrescService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOutPrescService/GetOutBillItemsList", ReplyAction="http://tempuri.org/IOutPrescService/GetOutBillItemsListResponse")]
-        int GetOutBillItemsList(string strPatientID, string strPhamCode, string strPhamSpec, ref EMRS.DataModel.LANNEVELOutpDoctorOrderItemsList clsOutpDoctorOrderItemsList);
+        int GetOutBillItemsList(string strPatientID, string strPhamCode, string strPhamSpec, ref EMRS.DataModel.IHDOutpDoctorOrderItemsList clsOutpDoctorOrderItemsList);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOutPrescService/GetOutBillItemsLevel", ReplyAction="http://tempuri.org/IOutPrescService/GetOutBillItemsLevelResponse")]
         int GetOutBillItemsLevel(string strChargeType, string strItemCode, string strItemSpec, ref int nConstrainedLevel);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOutPrescService/SaveOutpPrescLittleAmount", ReplyAction="http://tempuri.org/IOutPrescService/SaveOutpPrescLittleAmountResponse")]
-        int SaveOutpPrescLittleAmount(EMRS.DataModel.LANNEVELOutpDoctorPrescMaster clsOutpDoctorPresscMaster, EMRS.DataModel.LANNEVELOutpOrderDescTemp clsOutpOrderDescTemp, EMRS.DataModel.LANNEVELOutpBillItemsTemp clsOutpBillItemsTemp, EMRS.DataModel.LANNEVELOutpDoctorOrderItems clsOutpDoctorOrderITems);
+        int SaveOutpPrescLittleAmount(EMRS.DataModel.IHDOutpDoctorPrescMaster clsOutpDoctorPresscMaster, EMRS.DataModel.IHDOutpOrderDescTemp clsOutpOrderDescTemp, EMRS.DataModel.IHDOutpBillItemsTemp clsOutpBillItemsTemp, EMRS.DataModel.IHDOutpDoctorOrderItems clsOutpDoctorOrderITems);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOutPrescService/SaveOutpPrescEnoughAmount", ReplyAction="http://tempuri.org/IOutPrescService/SaveOutpPrescEnoughAmountResponse")]
-        int SaveOutpPrescEnoughAmount(EMRS.DataModel.LANNEVELOutpDoctorPrescMaster clsOutpDoctorPresscMaster, EMRS.DataModel.IHDTBDOutpOrderDesc clsOutpOrderDesc, EMRS.DataModel.IHDTBDOutpBillItems clsOutpBillItems, EMRS.DataModel.LANNEVELOutpDoctorOrderItems clsOutpDoctorOrderITems);
+        int SaveOutpPrescEnoughAmount(EMRS.DataModel.IHDOutpDoctorPrescMaster clsOutpDoctorPresscMaster, EMRS.DataModel.IHDTBDOutpOrderDesc clsOutpOrderDesc, EMRS.DataModel.IHDTBDOutpBillItems clsOutpBillItems, EMRS.DataModel.IHDOutpDoctorOrderItems clsOutpDoctorOrderITems);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOutPrescService/DelOutpDoctorPrescMaster", ReplyAction="http://tempuri.org/IOutPrescService/DelOutpDoctorPrescMasterResponse")]
         int DelOutpDoctorPrescMaster(System.DateTime dtVisitDate, int nVisitNo);

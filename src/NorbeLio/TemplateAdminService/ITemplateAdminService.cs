@@ -6,6 +6,6 @@ namespace NorbeLio.TemplateAdminService {
     public interface ITemplateAdminService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITemplateAdminService/GetOutpPrescClass", ReplyAction="http://tempuri.org/ITemplateAdminService/GetOutpPrescClassResponse")]
-        int GetOutpPrescClass(ref EMRS.DataModel.LANNEVELOutpPrescClassList clsListOutpPresClass);
+        int GetOutpPrescClass(ref EMRS.DataModel.IHDOutpPrescClassList clsListOutpPresClass);
     }
 }

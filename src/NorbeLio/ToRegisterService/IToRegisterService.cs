@@ -16,10 +16,10 @@ namespace NorbeLio.ToRegisterService {
         int GetVisitCode(ref int nVisitCode);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/GetChargeTypeInfo", ReplyAction="http://tempuri.org/IToRegisterService/GetChargeTypeInfoResponse")]
-        int GetChargeTypeInfo(string strPatCode, ref EMRS.DataModel.LANNEVELPatBasicInfo clsPatBasicInfo);
+        int GetChargeTypeInfo(string strPatCode, ref EMRS.DataModel.IHDPatBasicInfo clsPatBasicInfo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/GetInsuranceInfoList", ReplyAction="http://tempuri.org/IToRegisterService/GetInsuranceInfoListResponse")]
-        int GetInsuranceInfoList(string strPatCode, ref EMRS.DataModel.LANNEVELInsuranceAccountsList clsInsuranceAccountsList);
+        int GetInsuranceInfoList(string strPatCode, ref EMRS.DataModel.IHDInsuranceAccountsList clsInsuranceAccountsList);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/GetIndagationPrice", ReplyAction="http://tempuri.org/IToRegisterService/GetIndagationPriceResponse")]
         int GetIndagationPrice(string strClinicType, ref double dIndagationPrice);
@@ -37,7 +37,7 @@ namespace NorbeLio.ToRegisterService {
         int GetExtraCharge(string strClinicType, ref char chExtraCharge);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/GetRegisterInfo", ReplyAction="http://tempuri.org/IToRegisterService/GetRegisterInfoResponse")]
-        int GetRegisterInfo(string strClinicType, ref EMRS.DataModel.LANNEVELRegisterInfo clsRegisterInfo);
+        int GetRegisterInfo(string strClinicType, ref EMRS.DataModel.IHDRegisterInfo clsRegisterInfo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/IsFirstSeeDoctor", ReplyAction="http://tempuri.org/IToRegisterService/IsFirstSeeDoctorResponse")]
         int IsFirstSeeDoctor(string strPatCode, ref int nCount);
@@ -46,10 +46,10 @@ namespace NorbeLio.ToRegisterService {
         int GetMaxOutPatientCode(string strPatCode, ref int nMaxOutPatientCode);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/InsertRegister", ReplyAction="http://tempuri.org/IToRegisterService/InsertRegisterResponse")]
-        int InsertRegister(EMRS.DataModel.LANNEVELClinicMaster clsClinicMaster);
+        int InsertRegister(EMRS.DataModel.IHDClinicMaster clsClinicMaster);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/UpdateClinicMasterState", ReplyAction="http://tempuri.org/IToRegisterService/UpdateClinicMasterStateResponse")]
-        int UpdateClinicMasterState(string strDoctor, EMRS.DataModel.LANNEVELClinicMaster clsClinicMaster);
+        int UpdateClinicMasterState(string strDoctor, EMRS.DataModel.IHDClinicMaster clsClinicMaster);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/SaveOrderDesc", ReplyAction="http://tempuri.org/IToRegisterService/SaveOrderDescResponse")]
         int SaveOrderDesc(EMRS.DataModel.IHDTBDOutpOrderDesc clsOutpOrderDesc);
@@ -58,10 +58,10 @@ namespace NorbeLio.ToRegisterService {
         int GetClinicPriceInfo(string strClinicType, ref EMRS.DataModel.IHDTBClinicTypeDict clsClinicTypeDict);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/GetClinicMasterState", ReplyAction="http://tempuri.org/IToRegisterService/GetClinicMasterStateResponse")]
-        int GetClinicMasterState(EMRS.DataModel.LANNEVELClinicMaster clsClinicMaster, EMRS.DataModel.LANNEVELPatMasterIndex clsPatMasterIndex, ref EMRS.DataModel.LANNEVELPatAndClinicMaster clsPatAndClinicMaster);
+        int GetClinicMasterState(EMRS.DataModel.IHDClinicMaster clsClinicMaster, EMRS.DataModel.IHDPatMasterIndex clsPatMasterIndex, ref EMRS.DataModel.IHDPatAndClinicMaster clsPatAndClinicMaster);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/GetClinicMasterInfoList", ReplyAction="http://tempuri.org/IToRegisterService/GetClinicMasterInfoListResponse")]
-        int GetClinicMasterInfoList(string strDeptCode, ref EMRS.DataModel.LANNEVELClinicMasterList clsClinicMasterList);
+        int GetClinicMasterInfoList(string strDeptCode, ref EMRS.DataModel.IHDClinicMasterList clsClinicMasterList);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToRegisterService/GetChargeTypeByName", ReplyAction="http://tempuri.org/IToRegisterService/GetChargeTypeByNameResponse")]
         int GetChargeTypeByName(string strChargeTypeName, ref int nChargeType);
