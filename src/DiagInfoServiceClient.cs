@@ -36,14 +36,14 @@ public class DiagInfoServiceClient : ClientBase<IDiagInfoService>, IDiagInfoServ
     {
     }
 
-    public int InsertDiagnosisCategory(LANNEVELDiagnosisCategory clsDiagnosisCategory)
+    public int InsertDiagnosisCategory(IHDDiagnosisCategory clsDiagnosisCategory)
     {
         // Each wrapper forwards to the channel. Transport failures surface as WCF exceptions, not
         // as the int result.
         return base.Channel.InsertDiagnosisCategory(clsDiagnosisCategory);
     }
 
-    public int DeleteDiagnosisCategory(LANNEVELDiagnosisCategory clsDiagnosisCategory)
+    public int DeleteDiagnosisCategory(IHDDiagnosisCategory clsDiagnosisCategory)
     {
         return base.Channel.DeleteDiagnosisCategory(clsDiagnosisCategory);
     }
@@ -52,7 +52,7 @@ public class DiagInfoServiceClient : ClientBase<IDiagInfoService>, IDiagInfoServ
     /// The list is sent with the request and replaced by the deserialized reply, so the caller's
     /// variable points to a new object afterwards.
     /// </summary>
-    public int GetPatDiagnosis(LANNEVELPatDiagnosisQry clsPatDiagnosisQry, ref LANNEVELPatDiagnosisList clsListPatDiagnosis)
+    public int GetPatDiagnosis(IHDPatDiagnosisQry clsPatDiagnosisQry, ref IHDPatDiagnosisList clsListPatDiagnosis)
     {
         return base.Channel.GetPatDiagnosis(clsPatDiagnosisQry, ref clsListPatDiagnosis);
     }
@@ -60,22 +60,22 @@ public class DiagInfoServiceClient : ClientBase<IDiagInfoService>, IDiagInfoServ
     /// <summary>
     /// Takes one query list and returns diagnoses for all queries in a single call.
     /// </summary>
-    public int GetMultiPatDiagnosis(LANNEVELPatDiagnosisQryList clsListPatDiagnosisQry, ref LANNEVELPatDiagnosisList clsListPatDiagnosis)
+    public int GetMultiPatDiagnosis(IHDPatDiagnosisQryList clsListPatDiagnosisQry, ref IHDPatDiagnosisList clsListPatDiagnosis)
     {
         return base.Channel.GetMultiPatDiagnosis(clsListPatDiagnosisQry, ref clsListPatDiagnosis);
     }
 
-    public int InsertPatDiagnosisList(LANNEVELPatDiagnosisList clsListPatDiagnosis)
+    public int InsertPatDiagnosisList(IHDPatDiagnosisList clsListPatDiagnosis)
     {
         return base.Channel.InsertPatDiagnosisList(clsListPatDiagnosis);
     }
 
-    public int UpdatePatDiagnosis(LANNEVELPatDiagnosis clsPatDiagnosis)
+    public int UpdatePatDiagnosis(IHDPatDiagnosis clsPatDiagnosis)
     {
         return base.Channel.UpdatePatDiagnosis(clsPatDiagnosis);
     }
 
-    public int DeletePatDiagnosis(LANNEVELPatDiagnosis clsPatDiagnosis)
+    public int DeletePatDiagnosis(IHDPatDiagnosis clsPatDiagnosis)
     {
         return base.Channel.DeletePatDiagnosis(clsPatDiagnosis);
     }
@@ -84,12 +84,12 @@ public class DiagInfoServiceClient : ClientBase<IDiagInfoService>, IDiagInfoServ
     /// The patient ID and visit number together identify the visit whose comparison rows are
     /// returned.
     /// </summary>
-    public int GetPatDiagCompList(string strPatID, int nVisitID, ref LANNEVELPatDiagCompList clsListPatDiagComp)
+    public int GetPatDiagCompList(string strPatID, int nVisitID, ref IHDPatDiagCompList clsListPatDiagComp)
     {
         return base.Channel.GetPatDiagCompList(strPatID, nVisitID, ref clsListPatDiagComp);
     }
 
-    public int InsertPatDiagComparing(LANNEVELPatDiagCompList clsListPatDiagComp)
+    public int InsertPatDiagComparing(IHDPatDiagCompList clsListPatDiagComp)
     {
         return base.Channel.InsertPatDiagComparing(clsListPatDiagComp);
     }
@@ -102,7 +102,7 @@ public class DiagInfoServiceClient : ClientBase<IDiagInfoService>, IDiagInfoServ
         return base.Channel.DeletePatDiagComp(strPatID, nVisitID);
     }
 
-    public int GetDiagnosticCategory(string strPatID, int nVisitID, ref LANNEVELDiagnosisCategoryList clslistDiagnosticCategory)
+    public int GetDiagnosticCategory(string strPatID, int nVisitID, ref IHDDiagnosisCategoryList clslistDiagnosticCategory)
     {
         return base.Channel.GetDiagnosticCategory(strPatID, nVisitID, ref clslistDiagnosticCategory);
     }
@@ -111,7 +111,7 @@ public class DiagInfoServiceClient : ClientBase<IDiagInfoService>, IDiagInfoServ
     /// Sends visit info, diagnoses, comparisons, operations, transfusion and index templates in one
     /// call. Only clsListActIndex comes back.
     /// </summary>
-    public int SaveSummary(string strPatientID, int nVisitID, bool bCategorySummary, LANNEVELEnumSummarySaveFlag eSummarySaveFlag, LANNEVELPatVisitInfo clsPatVisitInfo, LANNEVELPatDiagnosisList clsListPatDiagnosis, LANNEVELPatDiagCompList clsListPatDiagComp, LANNEVELPatOperationInfoList clsListPatOperInfo, LANNEVELBloodTransfusion clsBloodTransfusion, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+    public int SaveSummary(string strPatientID, int nVisitID, bool bCategorySummary, IHDEnumSummarySaveFlag eSummarySaveFlag, IHDPatVisitInfo clsPatVisitInfo, IHDPatDiagnosisList clsListPatDiagnosis, IHDPatDiagCompList clsListPatDiagComp, IHDPatOperationInfoList clsListPatOperInfo, IHDBloodTransfusion clsBloodTransfusion, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
     {
         return base.Channel.SaveSummary(strPatientID, nVisitID, bCategorySummary, eSummarySaveFlag, clsPatVisitInfo, clsListPatDiagnosis, clsListPatDiagComp, clsListPatOperInfo, clsBloodTransfusion, clsListActIndexTemp, ref clsListActIndex);
     }

@@ -1,3 +1,4 @@
+namespace NorbeLio.IHDInpat.IHDInhosPresc { using NorbeLio.PrescService;
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 public class PrescServiceClient : System.ServiceModel.ClientBase<IPrescService>, IPrescService {
@@ -44,4 +45,5 @@ public class PrescServiceClient : System.ServiceModel.ClientBase<IPrescService>,
     public int SearchPatsInfoByInpNo(System.Nullable<int> nInpNo, ref EMRS.DataModel.IHDInpPatInfo clsInpPatInfo) {
         return base.Channel.SearchPatsInfoByInpNo(nInpNo, ref clsInpPatInfo);
     }
+}
 }

@@ -12,6 +12,12 @@ namespace NorbeLio.LANNEVELClinic
     /// </summary>
     public class CIHDOperation : CIHDBase
     {
+        /// <summary>
+        /// The results the methods start from and GetPdfPath gives: 0 as CIHDConst.SUCCEED, 1 as
+        /// the other facades start with.
+        /// </summary>
+        private static class LANNEVELConst { public const int FUNCTION_RETURN_SUCCED = 0; public const int FUNCTION_RETURN_FAILED = 1; }
+
        
         /// <summary>
         /// An empty config path is passed to the base class in place of a caller-supplied one.
@@ -51,7 +57,7 @@ namespace NorbeLio.LANNEVELClinic
         }
         #endregion
 
-        public int GetPatOperInfo(string strPatID, int nVisistID,ref LANNEVELPatOperationInfoList clsListPatOperInfo)
+        public int GetPatOperInfo(string strPatID, int nVisistID,ref IHDPatOperationInfoList clsListPatOperInfo)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -61,13 +67,13 @@ namespace NorbeLio.LANNEVELClinic
                 this.StartSW();
                 // Each call is tried at most nConnectCount times, and the loop stops at the first
                 // attempt that returns. With a count of zero the service is never called and the
-                // method returns FUNCTION_RETURN_FAILED with the out value untouched. Whether a
+                // method returns FUNCTION_RETURN_FAILED with the ref value untouched. Whether a
                 // failed attempt is retried or thrown is decided inside AgainConnect.
                 for (int i = 0; i < this.clsSettings.nConnectCount; i++)
                 {
                     try
                     {
-                        iRet = client.GetPatOperInfo(strPatID, nVisistID, out clsListPatOperInfo);
+                        iRet = client.GetPatOperInfo(strPatID, nVisistID, ref clsListPatOperInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -95,7 +101,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int GetPatOperInfoSummary(string strPatID, int nVisistID, ref LANNEVELPatOperationInfoSummaryList clsListPatOperationInfoSummary)
+        public int GetPatOperInfoSummary(string strPatID, int nVisistID, ref IHDPatOperationInfoSummaryList clsListPatOperationInfoSummary)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -107,7 +113,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetPatOperInfoSummary(strPatID, nVisistID, out clsListPatOperationInfoSummary);
+                        iRet = client.GetPatOperInfoSummary(strPatID, nVisistID, ref clsListPatOperationInfoSummary);
                         break;
                     }
                     catch (Exception ex)
@@ -130,7 +136,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int GetOperApplyPatList(string strDeptCode, string strWardCode, ref LANNEVELPatOperApplyList clsListPatOperApply)
+        public int GetOperApplyPatList(string strDeptCode, string strWardCode, ref IHDPatOperApplyList clsListPatOperApply)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -142,7 +148,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetOperApplyPatList(strDeptCode, strWardCode, out clsListPatOperApply);
+                        iRet = client.GetOperApplyPatList(strDeptCode, strWardCode, ref clsListPatOperApply);
                         break;
                     }
                     catch (Exception ex)
@@ -165,7 +171,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int GetOperationInfo(string strPatientId, int nVisitId, ref LANNEVELOperationNamePerformed clsOperationInfo)
+        public int GetOperationInfo(string strPatientId, int nVisitId, ref IHDOperationNamePerformed clsOperationInfo)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -177,7 +183,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetOperationInfo(strPatientId, nVisitId, out clsOperationInfo);
+                        iRet = client.GetOperationInfo(strPatientId, nVisitId, ref clsOperationInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -212,7 +218,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetOperationScheduleCount(strPatientId, nVisitId, out nCount);
+                        iRet = client.GetOperationScheduleCount(strPatientId, nVisitId, ref nCount);
                         break;
                     }
                     catch (Exception ex)
@@ -235,7 +241,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int DeletePatOperInfo(LANNEVELPatOperationInfo clsPatOperationInfo)
+        public int DeletePatOperInfo(IHDPatOperationInfo clsPatOperationInfo)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -270,7 +276,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int InsertPatOperInfoList(LANNEVELPatOperationInfoList clsListPatOperInfo)
+        public int InsertPatOperInfoList(IHDPatOperationInfoList clsListPatOperInfo)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -305,7 +311,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int SearchPatOperOrder(LANNEVELPatOperationQry clsPatOperQry, ref LANNEVELPatOperationOrderList clsListPatOperOrder)
+        public int SearchPatOperOrder(IHDPatOperationQry clsPatOperQry, ref IHDPatOperationOrderList clsListPatOperOrder)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -321,7 +327,7 @@ namespace NorbeLio.LANNEVELClinic
                         // Passes zero for page index, size and record count, and the resulting
                         // page count is discarded. What zero paging means is decided by the
                         // service.
-                        iRet = client.SearchPatOperOrder(0, 0, 0, out nPageCount, clsPatOperQry, out clsListPatOperOrder);
+                        iRet = client.SearchPatOperOrder(0, 0, 0, ref nPageCount, clsPatOperQry, ref clsListPatOperOrder);
                         break;
                     }
                     catch (Exception ex)
@@ -347,7 +353,7 @@ namespace NorbeLio.LANNEVELClinic
         /// Paged form of the search: the page count comes back through nPageCount, and the other
         /// paging arguments are passed through unchanged.
         /// </summary>
-        public int SearchPatOperOrder(int nPageIndex, int nPageSize, int nRecordCount, ref int nPageCount, LANNEVELPatOperationQry clsPatOperQry, ref LANNEVELPatOperationOrderList clsListPatOperOrder)
+        public int SearchPatOperOrder(int nPageIndex, int nPageSize, int nRecordCount, ref int nPageCount, IHDPatOperationQry clsPatOperQry, ref IHDPatOperationOrderList clsListPatOperOrder)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -358,7 +364,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.SearchPatOperOrder(nPageIndex, nPageSize, nRecordCount, out nPageCount, clsPatOperQry, out clsListPatOperOrder);
+                        iRet = client.SearchPatOperOrder(nPageIndex, nPageSize, nRecordCount, ref nPageCount, clsPatOperQry, ref clsListPatOperOrder);
                         break;
                     }
                     catch (Exception ex)
@@ -381,7 +387,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int SearchOperSchedule(LANNEVELPatOperationQry clsPatOperQry, ref LANNEVELPatOperationOrderList clsListPatOperOrder)
+        public int SearchOperSchedule(IHDPatOperationQry clsPatOperQry, ref IHDPatOperationOrderList clsListPatOperOrder)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -392,7 +398,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.SearchOperSchedule(clsPatOperQry, out clsListPatOperOrder);
+                        iRet = client.SearchOperSchedule(clsPatOperQry, ref clsListPatOperOrder);
                         break;
                     }
                     catch (Exception ex)
@@ -415,7 +421,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int GetPatOperOrderCount(LANNEVELPatOperationQry clsPatOperQry, ref int nCount)
+        public int GetPatOperOrderCount(IHDPatOperationQry clsPatOperQry, ref int nCount)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -427,7 +433,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetPatOperOrderCount(clsPatOperQry, out nCount);
+                        iRet = client.GetPatOperOrderCount(clsPatOperQry, ref nCount);
                         break;
                     }
                     catch (Exception ex)
@@ -450,7 +456,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
         //保存手术申请单
-        public int InsertOperationApply(ref LANNEVELOperationApply clsOperationApply, LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+        public int InsertOperationApply(ref IHDOperationApply clsOperationApply, IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -464,7 +470,7 @@ namespace NorbeLio.LANNEVELClinic
                     {
                         // clsOperationApply is passed by ref, so the caller's apply object is
                         // replaced by the one the service sends back.
-                        iRet = client.InsertOperationApply(ref clsOperationApply,clsListActIndexTemp,out clsListActIndex);
+                        iRet = client.InsertOperationApply(ref clsOperationApply,clsListActIndexTemp,ref clsListActIndex);
                         break;
                     }
                     catch (Exception ex)
@@ -487,12 +493,12 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
         //保存手术申请单
-        public int SaveOperationApplyAndOrderList(ref LANNEVELOperationApply clsOperationApply,
-                                                  LANNEVELActIndexTempList clsListActIndexTemp,
-                                                  ref LANNEVELActIndexInfoList clsListActIndex,
-                                                  LANNEVELDocOrderList clsListInsertDocOrder,
-                                                  LANNEVELActIndexTempList clsListOrderActIndexTemp,
-                                                  ref LANNEVELActIndexInfoList clsListOrderActIndex)
+        public int SaveOperationApplyAndOrderList(ref IHDOperationApply clsOperationApply,
+                                                  IHDActIndexTempList clsListActIndexTemp,
+                                                  ref IHDActIndexInfoList clsListActIndex,
+                                                  IHDDocOrderList clsListInsertDocOrder,
+                                                  IHDActIndexTempList clsListOrderActIndexTemp,
+                                                  ref IHDActIndexInfoList clsListOrderActIndex)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -506,8 +512,8 @@ namespace NorbeLio.LANNEVELClinic
                     {
                         // The apply and its doc orders are sent in one service call, each with its
                         // own act index template list and its own returned index list.
-                        iRet = client.SaveOperationApplyAndOrderList(ref clsOperationApply, clsListActIndexTemp, out clsListActIndex,
-                                                                     clsListInsertDocOrder, clsListOrderActIndexTemp, out clsListOrderActIndex);
+                        iRet = client.SaveOperationApplyAndOrderList(ref clsOperationApply, clsListActIndexTemp, ref clsListActIndex,
+                                                                     clsListInsertDocOrder, clsListOrderActIndexTemp, ref clsListOrderActIndex);
                         break;
                     }
                     catch (Exception ex)
@@ -530,7 +536,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
                                               
-        public int GetPatOperOrderList(LANNEVELPatOperationQry clsPatOperQry, ref LANNEVELOperationList clsListOperation)
+        public int GetPatOperOrderList(IHDPatOperationQry clsPatOperQry, ref IHDOperationList clsListOperation)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -545,7 +551,7 @@ namespace NorbeLio.LANNEVELClinic
                     {
                         // Same zero paging convention as the unpaged SearchPatOperOrder, with the
                         // page count thrown away.
-                        iRet = client.GetPatOperOrderList(0, 0, 0, out nPageCount, clsPatOperQry, out clsListOperation);
+                        iRet = client.GetPatOperOrderList(0, 0, 0, ref nPageCount, clsPatOperQry, ref clsListOperation);
                         break;
                     }
                     catch (Exception ex)
@@ -568,7 +574,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int GetPatOperOrderList(int nPageIndex, int nPageSize, int nRecordCount, ref int nPageCount, LANNEVELPatOperationQry clsPatOperQry, ref LANNEVELOperationList clsListOperation)
+        public int GetPatOperOrderList(int nPageIndex, int nPageSize, int nRecordCount, ref int nPageCount, IHDPatOperationQry clsPatOperQry, ref IHDOperationList clsListOperation)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -580,7 +586,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetPatOperOrderList(nPageIndex, nPageSize, nRecordCount, out nPageCount, clsPatOperQry, out clsListOperation);
+                        iRet = client.GetPatOperOrderList(nPageIndex, nPageSize, nRecordCount, ref nPageCount, clsPatOperQry, ref clsListOperation);
                         break;
                     }
                     catch (Exception ex)
@@ -605,7 +611,7 @@ namespace NorbeLio.LANNEVELClinic
 
         //取消手术申请
         public int CancelPatOperOrder(string strPID, int nVisitID, int nOperID,ref bool bSucceed,
-                                      LANNEVELActIndexTempList clsListActIndexTemp, ref LANNEVELActIndexInfoList clsListActIndex)
+                                      IHDActIndexTempList clsListActIndexTemp, ref IHDActIndexInfoList clsListActIndex)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -619,7 +625,7 @@ namespace NorbeLio.LANNEVELClinic
                     {
                         // bSucceed and the return code are separate outputs, and callers need to
                         // check both.
-                        iRet = client.CancelPatOperOrder(strPID, nVisitID, nOperID,out bSucceed,clsListActIndexTemp,out clsListActIndex);
+                        iRet = client.CancelPatOperOrder(strPID, nVisitID, nOperID,ref bSucceed,clsListActIndexTemp,ref clsListActIndex);
                         break;
                     }
                     catch (Exception ex)
@@ -643,7 +649,7 @@ namespace NorbeLio.LANNEVELClinic
         }
 
 
-        public int SearchPatOperOrderCount(LANNEVELPatOperationQry clsPatOperQry, ref int nCount)
+        public int SearchPatOperOrderCount(IHDPatOperationQry clsPatOperQry, ref int nCount)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -655,7 +661,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.SearchPatOperOrderCount(clsPatOperQry, out nCount);
+                        iRet = client.SearchPatOperOrderCount(clsPatOperQry, ref nCount);
                         break;
                     }
                     catch (Exception ex)
@@ -678,7 +684,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int GetOperationExpInfo(string strHospitalID, string strPID, int nVisitID, int nOperID, bool bSearchSchedule, ref LANNEVELOperationExpInfo clsOperationExpInfo)
+        public int GetOperationExpInfo(string strHospitalID, string strPID, int nVisitID, int nOperID, bool bSearchSchedule, ref IHDOperationExpInfo clsOperationExpInfo)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -693,7 +699,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetOperationExpInfo(strPID, nVisitID, nOperID,bSearchSchedule, out clsOperationExpInfo);
+                        iRet = client.GetOperationExpInfo(strPID, nVisitID, nOperID,bSearchSchedule, ref clsOperationExpInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -717,7 +723,7 @@ namespace NorbeLio.LANNEVELClinic
         }
 
 
-        public int GetOperationReport(string strHospitalID, string strOperationNo, ref LANNEVELOperationReportList clsListOperationReport)
+        public int GetOperationReport(string strHospitalID, string strOperationNo, ref IHDOperationReportList clsListOperationReport)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -732,7 +738,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetOperationReport(strOperationNo,  out clsListOperationReport);
+                        iRet = client.GetOperationReport(strOperationNo,  ref clsListOperationReport);
                         break;
                     }
                     catch (Exception ex)
@@ -756,7 +762,7 @@ namespace NorbeLio.LANNEVELClinic
         }
 
          //获取手术ID和操作完成时间
-        public int GetOperationResultStatusList(LANNEVELOperationOperIdInfoList clsListOperIdInfo, ref LANNEVELOperationResultStatusInfoList clsListOperationResultStatusInfo)
+        public int GetOperationResultStatusList(IHDOperationOperIdInfoList clsListOperIdInfo, ref IHDOperationResultStatusInfoList clsListOperationResultStatusInfo)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -777,9 +783,9 @@ namespace NorbeLio.LANNEVELClinic
                     {
                         try
                         {
-                            // The out parameter replaces the caller's list object rather than
+                            // The returned list replaces the caller's list object rather than
                             // filling it.
-                            iRet = client.GetOperationResultStatusList(clsListOperIdInfo, out clsListOperationResultStatusInfo);
+                            iRet = client.GetOperationResultStatusList(clsListOperIdInfo, ref clsListOperationResultStatusInfo);
                             break;
                         }
                         catch (Exception ex)
@@ -822,9 +828,8 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        // On failure lSerialNo may already be cleared by the out parameter even
-                        // though an exception is thrown.
-                        iRet = client.FetchNewOperationNo(out lSerialNo);
+                        // lSerialNo is sent as is and replaced only when the call returns.
+                        iRet = client.FetchNewOperationNo(ref lSerialNo);
                         break;
                     }
                     catch (Exception ex)
@@ -860,7 +865,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetOperationAndScale(strPatientId, nVisitId, out strOperation, out strOperationScale);
+                        iRet = client.GetOperationAndScale(strPatientId, nVisitId, ref strOperation, ref strOperationScale);
                         break;
                     }
                     catch (Exception ex)
@@ -895,7 +900,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetOperationMasterDate(strPatientId, nVisitId, dtStartDate, dtEndDate, out dtStartDateTime);
+                        iRet = client.GetOperationMasterDate(strPatientId, nVisitId, dtStartDate, dtEndDate, ref dtStartDateTime);
                         break;
                     }
                     catch (Exception ex)
@@ -919,7 +924,7 @@ namespace NorbeLio.LANNEVELClinic
             return iRet;
         }
 
-        public int GetInHospitalPatOperation(bool bolIsNormal,ref LANNEVELPatAndOperationInfoList clsListPatAndOperationInfo)
+        public int GetInHospitalPatOperation(bool bolIsNormal,ref IHDPatAndOperationInfoList clsListPatAndOperationInfo)
         {
             int iRet = LANNEVELConst.FUNCTION_RETURN_FAILED;
             OperationServiceClient client = GetInstance();
@@ -931,7 +936,7 @@ namespace NorbeLio.LANNEVELClinic
                 {
                     try
                     {
-                        iRet = client.GetInHospitalPatOperation(bolIsNormal,out clsListPatAndOperationInfo);
+                        iRet = client.GetInHospitalPatOperation(bolIsNormal,ref clsListPatAndOperationInfo);
                         break;
                     }
                     catch (Exception ex)
@@ -1079,7 +1084,7 @@ namespace NorbeLio.LANNEVELClinic
 
                         // If every attempt throws, strBaseFolder stays empty and the path below is
                         // built relative to the current directory.
-                        iRet = client.GetPdfPath(out strBaseFolder);
+                        iRet = client.GetPdfPath(ref strBaseFolder);
                         break;
                     }
                     catch (Exception ex)

@@ -68,7 +68,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsPatRecQry">病历查询条件类</param>
         /// <param name="clsListPatRecord">病历列表类</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int SearchPatRecord(LANNEVELPatRecordQry clsPatRecQry, ref LANNEVELPatRecordList clsListPatRecord)
+        public int SearchPatRecord(IHDPatRecordQry clsPatRecQry, ref IHDPatRecordList clsListPatRecord)
         {
             // Stays 1 unless a service call returns. If nConnectCount is zero or less, no request
             // is sent and the method returns 1.
@@ -76,7 +76,7 @@ namespace NorbeLio.LANNEVELInpat
             RecordServiceClient objInstance = GetInstance();
             try
             {
-                LANNEVELPatRecordList clsListPatRecordTemp = new LANNEVELPatRecordList();
+                IHDPatRecordList clsListPatRecordTemp = new IHDPatRecordList();
                 // Timing starts after the client is built, so client setup is not included in the
                 // time logged by StopSW.
                 StartSW();
@@ -90,7 +90,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // This overload sends 0 for the page index, the page size and the record
                         // count, and discards the page count the service returns.
-                        nRetVal = objInstance.SearchPatRecord(0, 0, 0, out nPageCount, clsPatRecQry, out clsListPatRecordTemp);
+                        nRetVal = objInstance.SearchPatRecord(0, 0, 0, ref nPageCount, clsPatRecQry, ref clsListPatRecordTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -135,20 +135,20 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="nPageCount">总页码</param>
         /// <param name="clsPatRecQry">病历查询条件类</param>
         /// <param name="clsListPatRecord">病历列表类</param>
-        public int SearchPatRecord(int nPageIndex, int nPageSize, int nRecordCount, ref int nPageCount, LANNEVELPatRecordQry clsPatRecQry, ref LANNEVELPatRecordList clsListPatRecord)
+        public int SearchPatRecord(int nPageIndex, int nPageSize, int nRecordCount, ref int nPageCount, IHDPatRecordQry clsPatRecQry, ref IHDPatRecordList clsListPatRecord)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
-                LANNEVELPatRecordList clsListPatRecordTemp = new LANNEVELPatRecordList();
+                IHDPatRecordList clsListPatRecordTemp = new IHDPatRecordList();
                 StartSW();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
                 {
                     try
                     {
-                        nRetVal = objInstance.SearchPatRecord(nPageIndex, nPageSize, nRecordCount, out nPageCount, clsPatRecQry, out clsListPatRecordTemp);
+                        nRetVal = objInstance.SearchPatRecord(nPageIndex, nPageSize, nRecordCount, ref nPageCount, clsPatRecQry, ref clsListPatRecordTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -310,22 +310,22 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsNewInPatsQry">新入科病人基本信息查询条件</param>
         /// <param name="clsListInPatBasicInfo">新入科病人基本信息列表</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetNewInPats(LANNEVELNewInPatsQry clsNewInPatsQry, ref LANNEVELInPatBasicInfoList clsListInPatBasicInfo)
+        public int GetNewInPats(IHDNewInPatsQry clsNewInPatsQry, ref IHDInPatBasicInfoList clsListInPatBasicInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
-                LANNEVELInPatBasicInfoList clsListInPatBasicInfoTemp = new LANNEVELInPatBasicInfoList();
+                IHDInPatBasicInfoList clsListInPatBasicInfoTemp = new IHDInPatBasicInfoList();
                 StartSW();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
                 {
                     try
                     {
-                        // The service's out parameter replaces the temporary list only when the
+                        // The service's returned list replaces the temporary list only when the
                         // call returns. A failed attempt leaves the earlier value in place.
-                        nRetVal = objInstance.GetNewInPats(clsNewInPatsQry, out clsListInPatBasicInfoTemp);
+                        nRetVal = objInstance.GetNewInPats(clsNewInPatsQry, ref clsListInPatBasicInfoTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -400,13 +400,13 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsStudyMRQry">专卡病历查询条件</param>
         /// <param name="clsListBasicMRInfo">简要（基本）病案信息列表</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetStudyMR(LANNEVELStudyMRQry clsStudyMRQry, ref LANNEVELBasicMRInfoList clsListBasicMRInfo)
+        public int GetStudyMR(IHDStudyMRQry clsStudyMRQry, ref IHDBasicMRInfoList clsListBasicMRInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
-                LANNEVELBasicMRInfoList clsListBasicMRInfoTemp = new LANNEVELBasicMRInfoList();
+                IHDBasicMRInfoList clsListBasicMRInfoTemp = new IHDBasicMRInfoList();
                 StartSW();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
@@ -415,7 +415,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The result goes into a local list first and is copied into the caller's
                         // list only after the loop. Attempts that fail add nothing.
-                        nRetVal = objInstance.GetStudyMR(clsStudyMRQry, out clsListBasicMRInfoTemp);
+                        nRetVal = objInstance.GetStudyMR(clsStudyMRQry, ref clsListBasicMRInfoTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -445,7 +445,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsTransferringMRQry">转科病历查询条件</param>
         /// <param name="clsListMRInfo">简要病历基本信息列表</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetTransferringMR(LANNEVELTransferringMRQry clsTransferringMRQry, ref IHDMRInfoList clsListMRInfo)
+        public int GetTransferringMR(IHDTransferringMRQry clsTransferringMRQry, ref IHDMRInfoList clsListMRInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -460,7 +460,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The results are gathered in a fresh local list and appended to the
                         // caller's list after the loop, like the other list queries.
-                        nRetVal = objInstance.GetTransferringMR(clsTransferringMRQry, out clsListMRInfoTemp);
+                        nRetVal = objInstance.GetTransferringMR(clsTransferringMRQry, ref clsListMRInfoTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -490,7 +490,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsInHospitalMRQry">住院病历查询条件</param>
         /// <param name="clsListMRInfo">简要病历基本信息列表</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetInHospitalPatMR(LANNEVELInHospitalMRQry clsInHospitalMRQry, ref IHDMRInfoList clsListMRInfo)
+        public int GetInHospitalPatMR(IHDInHospitalMRQry clsInHospitalMRQry, ref IHDMRInfoList clsListMRInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -505,7 +505,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The results are gathered in a fresh local list and appended to the
                         // caller's list after the loop, like the other list queries.
-                        nRetVal = objInstance.GetInHospitalPatMR(clsInHospitalMRQry, out clsListMRInfoTemp);
+                        nRetVal = objInstance.GetInHospitalPatMR(clsInHospitalMRQry, ref clsListMRInfoTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -535,13 +535,13 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="strRequestDoctorID">医师编码</param>
         /// <param name="clsListDischargedMR">出院病历对象列表</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetDischargedPatMR(string strRequestDoctorID, ref LANNEVELDischargedMRlist clsListDischargedMR)
+        public int GetDischargedPatMR(string strRequestDoctorID, ref IHDDischargedMRlist clsListDischargedMR)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
-                LANNEVELDischargedMRlist clsListDischargedMRTemp = new LANNEVELDischargedMRlist();
+                IHDDischargedMRlist clsListDischargedMRTemp = new IHDDischargedMRlist();
                 StartSW();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
@@ -550,7 +550,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The doctor ID is the only filter sent, and it is passed through
                         // unchecked.
-                        nRetVal = objInstance.GetDischargedPatMR(strRequestDoctorID, out clsListDischargedMRTemp);
+                        nRetVal = objInstance.GetDischargedPatMR(strRequestDoctorID, ref clsListDischargedMRTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -580,13 +580,13 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="strRequestDoctorID">医师编码</param>
         /// <param name="clsListUnArrangedInHospitalPatMR">未整理住院病历列表</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetUnArrangedInHospitalPatMR(string strRequestDoctorID, ref LANNEVELUnArrangedInHospitalPatMRList clsListUnArrangedInHospitalPatMR)
+        public int GetUnArrangedInHospitalPatMR(string strRequestDoctorID, ref IHDUnArrangedInHospitalPatMRList clsListUnArrangedInHospitalPatMR)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
-                LANNEVELUnArrangedInHospitalPatMRList clsListUnArrangedInHospitalPatMRTemp = new LANNEVELUnArrangedInHospitalPatMRList();
+                IHDUnArrangedInHospitalPatMRList clsListUnArrangedInHospitalPatMRTemp = new IHDUnArrangedInHospitalPatMRList();
                 StartSW();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
@@ -595,7 +595,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The doctor ID is the only filter sent, and it is passed through
                         // unchecked.
-                        nRetVal = objInstance.GetUnArrangedInHospitalPatMR(strRequestDoctorID, out clsListUnArrangedInHospitalPatMRTemp);
+                        nRetVal = objInstance.GetUnArrangedInHospitalPatMR(strRequestDoctorID, ref clsListUnArrangedInHospitalPatMRTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -640,7 +640,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The online-status list is appended to the caller's list after the loop,
                         // not assigned to it.
-                        nRetVal = objInstance.GetMROnLineStatus(clsMROnLineQry, out clsListMROnLineTemp);
+                        nRetVal = objInstance.GetMROnLineStatus(clsMROnLineQry, ref clsListMROnLineTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -670,7 +670,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsPatRecQry">病历查询条件类</param>
         /// <param name="nCount">病历总数</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int SearchPatRecordCount(LANNEVELPatRecordQry clsPatRecQry, ref int nCount)
+        public int SearchPatRecordCount(IHDPatRecordQry clsPatRecQry, ref int nCount)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -684,7 +684,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The count is written straight into the caller's nCount. If no attempt
                         // returns, the caller's value is left as it was.
-                        nRetVal = objInstance.SearchPatRecordCount(clsPatRecQry, out nCount);
+                        nRetVal = objInstance.SearchPatRecordCount(clsPatRecQry, ref nCount);
                         break;
                     }
                     catch (Exception exc)
@@ -713,13 +713,13 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsMrFileIndexQry">病案首页归档信息查询条件</param>
         /// <param name="clsListMrFileIndex">病案首页归档信息列表</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetMrFileIndexInfo(LANNEVELMrFileIndexQry clsMrFileIndexQry, ref LANNEVELMrFileIndexList clsListMrFileIndex)
+        public int GetMrFileIndexInfo(IHDMrFileIndexQry clsMrFileIndexQry, ref IHDMrFileIndexList clsListMrFileIndex)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
-                LANNEVELMrFileIndexList clsListMrFileIndexTemp = new LANNEVELMrFileIndexList();
+                IHDMrFileIndexList clsListMrFileIndexTemp = new IHDMrFileIndexList();
                 StartSW();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
@@ -728,7 +728,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The archived index entries are gathered locally and appended to the
                         // caller's list after the loop.
-                        nRetVal = objInstance.GetMrFileIndexInfo(clsMrFileIndexQry, out clsListMrFileIndexTemp);
+                        nRetVal = objInstance.GetMrFileIndexInfo(clsMrFileIndexQry, ref clsListMrFileIndexTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -759,7 +759,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="nVisitID">病人VisitID</param>
         /// <param name="eMRIndexStatus">病案首页状态</param>
         /// <returns>1：成功，小于0或NULL：获取失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetMRIndexStatus(string strPatientID, int nVisitID, ref LANNEVELEnumMRIndexStatus? eMRIndexStatus)
+        public int GetMRIndexStatus(string strPatientID, int nVisitID, ref IHDEnumMRIndexStatus? eMRIndexStatus)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -774,7 +774,7 @@ namespace NorbeLio.LANNEVELInpat
                         // The nullable status is written straight into the caller's variable, so
                         // null may arrive from the service. If no attempt returns, the caller's
                         // value is kept.
-                        nRetVal = objInstance.GetMRIndexStatus(strPatientID, nVisitID, out eMRIndexStatus);
+                        nRetVal = objInstance.GetMRIndexStatus(strPatientID, nVisitID, ref eMRIndexStatus);
                         break;
                     }
                     catch (Exception exc)
@@ -848,20 +848,20 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsSubmitRecordQry">医师病历提交记录查询条件</param>
         /// <param name="clsListSubmitRecord">医师病历提交记录列表</param>
         /// <returns>1：成功，小于0或NULL：查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int SearchSubmitRecord(LANNEVELSubmitRecordQry clsSubmitRecordQry, ref LANNEVELSubmitRecordList clsListSubmitRecord)
+        public int SearchSubmitRecord(IHDSubmitRecordQry clsSubmitRecordQry, ref IHDSubmitRecordList clsListSubmitRecord)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
-                LANNEVELSubmitRecordList clsListSubmitRecordTemp = new LANNEVELSubmitRecordList();
+                IHDSubmitRecordList clsListSubmitRecordTemp = new IHDSubmitRecordList();
                 StartSW();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
                 {
                     try
                     {
-                        nRetVal = objInstance.SearchSubmitRecord(clsSubmitRecordQry, out clsListSubmitRecordTemp);
+                        nRetVal = objInstance.SearchSubmitRecord(clsSubmitRecordQry, ref clsListSubmitRecordTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -935,7 +935,7 @@ namespace NorbeLio.LANNEVELInpat
         /// </summary>
         /// <param name="clsCancelSubmitMrRecQry">医师病案已提交撤销记录查询条件</param>
         /// <param name="clsListCancelSubmitMrRec">医师病案已提交撤销记录列表</param>
-        public int SearchCancelSubmitMrRec(LANNEVELCancelSubmitMrRecQry clsCancelSubmitMrRecQry, ref LANNEVELCancelSubmitMrRecList clsListCancelSubmitMrRec)
+        public int SearchCancelSubmitMrRec(IHDCancelSubmitMrRecQry clsCancelSubmitMrRecQry, ref IHDCancelSubmitMrRecList clsListCancelSubmitMrRec)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -947,11 +947,11 @@ namespace NorbeLio.LANNEVELInpat
                 {
                     try
                     {
-                        // Unlike the other list queries, the service's out value is written
+                        // Unlike the other list queries, the service's returned value is written
                         // straight into the caller's reference. It replaces the caller's list
                         // instead of being appended to it, and it can become whatever the service
                         // returns, including null.
-                        nRetVal = objInstance.SearchCancelSubmitMrRec(clsCancelSubmitMrRecQry, out clsListCancelSubmitMrRec);
+                        nRetVal = objInstance.SearchCancelSubmitMrRec(clsCancelSubmitMrRecQry, ref clsListCancelSubmitMrRec);
                         break;
                     }
                     catch (Exception exc)
@@ -979,7 +979,7 @@ namespace NorbeLio.LANNEVELInpat
         /// </summary>
         /// <param name="clsSubmitRecordQry">医师病历提交记录查询条件</param>
         /// <param name="nCount">医师病历提交记录数</param>
-        public int SearchSubmitRecordCount(LANNEVELSubmitRecordQry clsSubmitRecordQry, ref int nCount)
+        public int SearchSubmitRecordCount(IHDSubmitRecordQry clsSubmitRecordQry, ref int nCount)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -993,7 +993,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The count is written straight into the caller's nCount. If no attempt
                         // returns, the caller's value is left as it was.
-                        nRetVal = objInstance.SearchSubmitRecordCount(clsSubmitRecordQry, out nCount);
+                        nRetVal = objInstance.SearchSubmitRecordCount(clsSubmitRecordQry, ref nCount);
                         break;
                     }
                     catch (Exception exc)
@@ -1022,7 +1022,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsListPatientQry">病人查询对象列表</param>
         /// <param name="clsListMedicalQCMSG">病历质控不合格工作对象列表</param>
         /// <returns>1：成功，小于0或NULL:查询失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetMedicalQCMSG(LANNEVELPatientQryList clsListPatientQry, ref LANNEVELMedicalQCMSGExpList clsListMedicalQCMSG)
+        public int GetMedicalQCMSG(IHDPatientQryList clsListPatientQry, ref IHDMedicalQCMSGExpList clsListMedicalQCMSG)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -1030,7 +1030,7 @@ namespace NorbeLio.LANNEVELInpat
             {
                 // The temporary list is created before the null check, but the check still comes
                 // before StartSW, so a null query list is never timed or sent.
-                LANNEVELMedicalQCMSGExpList clsListMedicalQCMSGTemp = new LANNEVELMedicalQCMSGExpList();
+                IHDMedicalQCMSGExpList clsListMedicalQCMSGTemp = new IHDMedicalQCMSGExpList();
                 // Thrown inside the try block, so it is logged and rewrapped with the same
                 // message.
                 if (clsListPatientQry == null) throw new CIHDWSException("clsListPatientQry不允许为NULL");
@@ -1040,7 +1040,7 @@ namespace NorbeLio.LANNEVELInpat
                 {
                     try
                     {
-                        nRetVal = objInstance.GetMedicalQCMSG(clsListPatientQry, out clsListMedicalQCMSGTemp);
+                        nRetVal = objInstance.GetMedicalQCMSG(clsListPatientQry, ref clsListMedicalQCMSGTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -1071,7 +1071,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsMedicalQCMSG">病历质控对象</param>
         /// <returns>1：成功，小于0或NULL:操作失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
         /// <remarks>数据来源为后陪系统同步</remarks>
-        public int UpdateMedicalQCMSG(LANNEVELMedicalQCMSG clsMedicalQCMSG)
+        public int UpdateMedicalQCMSG(IHDMedicalQCMSG clsMedicalQCMSG)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -1113,7 +1113,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsMedicalQCMSG">病历质控对象</param>
         /// <param name="clsDeleteRemind">删除病案质控对象</param>
         /// <returns>1：成功，小于0或NULL:操作失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int ConfirmMedicalQCMSG(LANNEVELMedicalQCMSG clsMedicalQCMSG, LANNEVELDeleteRemind clsDeleteRemind)
+        public int ConfirmMedicalQCMSG(IHDMedicalQCMSG clsMedicalQCMSG, IHDDeleteRemind clsDeleteRemind)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -1155,7 +1155,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsListPatientAndVisitId">病人病案号列表</param>
         /// <param name="clsListPatientAndMRInfo">病案基本信息列表</param>
         /// <returns>1：成功，小于0或NULL：病案生成失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetPatMRInfo(LANNEVELPatientAndVisitIdList clsListPatientAndVisitId, ref LANNEVELPatientAndMRInfoList clsListPatientAndMRInfo)
+        public int GetPatMRInfo(IHDPatientAndVisitIdList clsListPatientAndVisitId, ref IHDPatientAndMRInfoList clsListPatientAndMRInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -1165,8 +1165,8 @@ namespace NorbeLio.LANNEVELInpat
                 // The caller's items are copied one by one into a new list, so the list that is
                 // sent is a separate object from the caller's list. The items themselves are the
                 // same references, not copies.
-                LANNEVELPatientAndVisitIdList clsListPatientAndVisitIdTemp = new LANNEVELPatientAndVisitIdList();
-                LANNEVELPatientAndMRInfoList clsListPatientAndMRInfoTemp = new LANNEVELPatientAndMRInfoList();
+                IHDPatientAndVisitIdList clsListPatientAndVisitIdTemp = new IHDPatientAndVisitIdList();
+                IHDPatientAndMRInfoList clsListPatientAndMRInfoTemp = new IHDPatientAndMRInfoList();
                 // If the caller's list is null, reading Count throws here. That exception is
                 // logged and rewrapped as a CIHDWSException.
                 for (int nIndex = 0; nIndex < clsListPatientAndVisitId.Count; nIndex++)
@@ -1179,7 +1179,7 @@ namespace NorbeLio.LANNEVELInpat
                 {
                     try
                     {
-                        nRetVal = objInstance.GetPatMRInfo(clsListPatientAndVisitIdTemp, out clsListPatientAndMRInfoTemp);
+                        nRetVal = objInstance.GetPatMRInfo(clsListPatientAndVisitIdTemp, ref clsListPatientAndMRInfoTemp);
                         // AddRange runs only after a successful call and before the break, so the
                         // results are added to the caller's list at most once.
                         clsListPatientAndMRInfo.AddRange(clsListPatientAndMRInfoTemp);
@@ -1210,7 +1210,7 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="clsDeptCostsQry">科室病种医保结算比例查询对象</param>
         /// <param name="clsListDeptCosts">科室病种医保结算比例对象列表</param>
         /// <returns>1：成功，小于0或NULL：获取失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetDeptCosts(LANNEVELDeptCostsQry clsDeptCostsQry, ref LANNEVELDeptCostsList clsListDeptCosts)
+        public int GetDeptCosts(IHDDeptCostsQry clsDeptCostsQry, ref IHDDeptCostsList clsListDeptCosts)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -1219,15 +1219,15 @@ namespace NorbeLio.LANNEVELInpat
                 StartSW();
                 // The list is created after StartSW, so building it falls inside the timed span.
                 // This has no effect on the result.
-                LANNEVELDeptCostsList clsListDeptCostsTemp = new LANNEVELDeptCostsList();
+                IHDDeptCostsList clsListDeptCostsTemp = new IHDDeptCostsList();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
                 {
                     try
                     {
                         // The cost query object is sent as given. The ratios come back through the
-                        // out list.
-                        nRetVal = objInstance.GetDeptCosts(clsDeptCostsQry, out clsListDeptCostsTemp);
+                        // ref list.
+                        nRetVal = objInstance.GetDeptCosts(clsDeptCostsQry, ref clsListDeptCostsTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -1259,14 +1259,14 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="nVisitId">住院次数</param>
         /// <param name="clsListInfectDiagRepInfo">病案传染病及公害病报表信息列表</param>
         /// <returns>1：成功，小于0或NULL：生成失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetInfectDiagRepInfo(string strPatId, int nVisitId, ref LANNEVELInfectDiagRepInfoList clsListInfectDiagRepInfo)
+        public int GetInfectDiagRepInfo(string strPatId, int nVisitId, ref IHDInfectDiagRepInfoList clsListInfectDiagRepInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
                 StartSW();
-                LANNEVELInfectDiagRepInfoList clsListInfectDiagRepInfoTemp = new LANNEVELInfectDiagRepInfoList();
+                IHDInfectDiagRepInfoList clsListInfectDiagRepInfoTemp = new IHDInfectDiagRepInfoList();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
                 {
@@ -1274,7 +1274,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // Patient ID and visit number together select the report rows. Neither
                         // value is validated before sending.
-                        nRetVal = objInstance.GetInfectDiagRepInfo(strPatId, nVisitId, out clsListInfectDiagRepInfoTemp);
+                        nRetVal = objInstance.GetInfectDiagRepInfo(strPatId, nVisitId, ref clsListInfectDiagRepInfoTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -1304,7 +1304,7 @@ namespace NorbeLio.LANNEVELInpat
         /// </summary>
         /// <param name="clsInfectDiagRepInfo">病案传染病及公害病报表信息</param>
         /// <returns>1：成功，小于0或NULL：插入失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int InsertInfectDiagRepInfo(LANNEVELInfectDiagRepInfo clsInfectDiagRepInfo)
+        public int InsertInfectDiagRepInfo(IHDInfectDiagRepInfo clsInfectDiagRepInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -1345,7 +1345,7 @@ namespace NorbeLio.LANNEVELInpat
         /// </summary>
         /// <param name="clsInfectDiagRepInfo">病案传染病及公害病报表信息</param>
         /// <returns>1：成功，小于0或NULL：更新失败或异常，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int UpdateInfectDiagRepInfo(LANNEVELInfectDiagRepInfo clsInfectDiagRepInfo)
+        public int UpdateInfectDiagRepInfo(IHDInfectDiagRepInfo clsInfectDiagRepInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
@@ -1388,14 +1388,14 @@ namespace NorbeLio.LANNEVELInpat
         /// <param name="strStatus">案历状态</param>
         /// <param name="clsLisStudyCaseInfo">案历信息列表</param>
         /// <returns>1：成功，小于0：失败，请参照CDefClasses中的CIHDErrorHandler类中的IHDErrorCodes枚举取得具体错误信息</returns>
-        public int GetAllStudyCaseInfo(string strDoctorID, string strStatus, ref LANNEVELStudyCaseInfoList clsLisStudyCaseInfo)
+        public int GetAllStudyCaseInfo(string strDoctorID, string strStatus, ref IHDStudyCaseInfoList clsLisStudyCaseInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
                 StartSW();
-                LANNEVELStudyCaseInfoList clsLisStudyCaseInfoTemp = new LANNEVELStudyCaseInfoList();
+                IHDStudyCaseInfoList clsLisStudyCaseInfoTemp = new IHDStudyCaseInfoList();
                 int i = 0;
                 while (i < clsSettings.nConnectCount)
                 {
@@ -1403,7 +1403,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The doctor ID and status string are passed through as given. A null
                         // status string is sent as null.
-                        nRetVal = objInstance.GetAllStudyCaseInfo(strDoctorID, strStatus, out clsLisStudyCaseInfoTemp);
+                        nRetVal = objInstance.GetAllStudyCaseInfo(strDoctorID, strStatus, ref clsLisStudyCaseInfoTemp);
                         break;
                     }
                     catch (Exception exc)
@@ -1521,14 +1521,14 @@ namespace NorbeLio.LANNEVELInpat
         /// </summary>
         /// <param name="strListDeptCode">科室编码</param>
         /// <param name="clsListBasicMRInfo">门诊病历列表</param>
-        public int GetOutPatient(List<string> strListDeptCode, string strDoctor, ref LANNEVELBasicMRInfoList clsListBasicMRInfo)
+        public int GetOutPatient(List<string> strListDeptCode, string strDoctor, ref IHDBasicMRInfoList clsListBasicMRInfo)
         {
             int nRetVal = 1;
             RecordServiceClient objInstance = GetInstance();
             try
             {
                 StartSW();
-                LANNEVELBasicMRInfoList clsListBasicMRInfoTemp = new LANNEVELBasicMRInfoList();
+                IHDBasicMRInfoList clsListBasicMRInfoTemp = new IHDBasicMRInfoList();
                 // ToArray throws if the department list is null. That exception is logged and
                 // rewrapped as a CIHDWSException. An empty list produces an empty array, which is
                 // still sent.
@@ -1540,7 +1540,7 @@ namespace NorbeLio.LANNEVELInpat
                     {
                         // The array is built once before the loop, so every attempt sends the same
                         // department codes.
-                        nRetVal = objInstance.GetOutPatient(DeptCodes ,strDoctor, out clsListBasicMRInfoTemp);
+                        nRetVal = objInstance.GetOutPatient(DeptCodes ,strDoctor, ref clsListBasicMRInfoTemp);
                         break;
                     }
                     catch (Exception exc)
