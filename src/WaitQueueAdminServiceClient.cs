@@ -1,3 +1,4 @@
+using WorkstationManager.NorbeLio;
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 public partial class WaitQueueAdminServiceClient : System.ServiceModel.ClientBase<IWaitQueueAdminService>, IWaitQueueAdminService

@@ -1,6 +1,5 @@
 using System;
 using EMRS.DataModel;
-using NorbeLio.IHDDataBrowse;
 using System.ServiceModel;
 using NorbeLio.Service;
 

@@ -1,5 +1,6 @@
 using System;
 using EMRS.DataModel;
+using MedicalTraceWSAccess;
 
 namespace NorbeLio.IHDAct
 {

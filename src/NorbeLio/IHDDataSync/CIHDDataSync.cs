@@ -59,7 +59,7 @@ namespace NorbeLio.IHDDataSync
                     {
                         // strTableName is not checked, so an empty or null name is left for the
                         // service to handle.
-                        nReturnValue = client.GetDictInfo(strTableName, out clsListDictInfo);
+                        nReturnValue = client.GetDictInfo(strTableName, ref clsListDictInfo);
                         break;
                     }
                     catch (Exception err)

@@ -1,4 +1,4 @@
-namespace EMRS.Client.IActIndexService {
+namespace NorbeLio.IHDCdr {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]

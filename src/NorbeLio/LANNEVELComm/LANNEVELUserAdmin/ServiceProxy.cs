@@ -5,9 +5,9 @@ using EMRS.DataModel;
 namespace NorbeLio.LANNEVELComm.LANNEVELUserAdmin
 {
     /// <summary>
-    /// Named List&lt;LANNEVELGrants&gt;; duplicates and nulls are not rejected.
+    /// Named List&lt;IHDGrants&gt;; duplicates and nulls are not rejected.
     /// </summary>
-    public class LANNEVELGrantsList : List<LANNEVELGrants>
+    public class LANNEVELGrantsList : List<IHDGrants>
     {
         public LANNEVELGrantsList()
         {
@@ -17,7 +17,7 @@ namespace NorbeLio.LANNEVELComm.LANNEVELUserAdmin
     /// <summary>
     /// 用户执业类型对应关系集合
     /// </summary>
-    public class LANNEVELRoleOfUserInfoList : List<LANNEVELRoleOfUserInfo>
+    public class LANNEVELRoleOfUserInfoList : List<IHDRoleOfUserInfo>
     {
         public LANNEVELRoleOfUserInfoList()
         {
@@ -26,7 +26,7 @@ namespace NorbeLio.LANNEVELComm.LANNEVELUserAdmin
     /// <summary>
     /// 用户授权情况集合
     /// </summary>
-    public class LANNEVELRightOfUserInfoList : List<LANNEVELRightOfUserInfo>
+    public class LANNEVELRightOfUserInfoList : List<IHDRightOfUserInfo>
     {
         public LANNEVELRightOfUserInfoList()
         {
