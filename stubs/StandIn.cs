@@ -1,6 +1,6 @@
 // Stand-in for the hospital system's servers, which cannot be had here. It serves on localhost
-// every client endpoint that the library's configuration names and answers each operation from
-// what it was sent; signing in against its users file is its one real check.
+// every client endpoint and web-service address that the library's configuration names and answers
+// each operation from what it was sent; signing in against its users file is its one real check.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -9,7 +9,9 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
+using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
@@ -30,6 +32,7 @@ namespace NorbeLio.StandIn
         private static readonly string[] aryHeaders = { "UserID", "SessionNo", "DealingNo", "Passport", "ComputerID", "PatientID", "AtDate", "HospitalID" };
 
         private readonly Dictionary<string, MethodInfo> dicOperations = new Dictionary<string, MethodInfo>();
+        private readonly Dictionary<string, MethodInfo> dicSoapOperations = new Dictionary<string, MethodInfo>();
         private readonly Dictionary<string, string[]> dicUsers = new Dictionary<string, string[]>();
         private readonly TextWriter clsLog;
         private int nSessionNo;
@@ -45,6 +48,12 @@ namespace NorbeLio.StandIn
             }
             foreach (Type clsContract in typeof(CIHDConst).Assembly.GetTypes())
             {
+                foreach (MethodInfo op in clsContract.GetMethods())
+                {
+                    SoapDocumentMethodAttribute attrSoap = op.GetCustomAttribute<SoapDocumentMethodAttribute>();
+                    if (attrSoap != null)
+                        dicSoapOperations[attrSoap.Action] = dicSoapOperations[op.Name] = op;
+                }
                 ServiceContractAttribute attrContract = clsContract.GetCustomAttribute<ServiceContractAttribute>();
                 if (attrContract == null)
                     continue;
@@ -58,15 +67,22 @@ namespace NorbeLio.StandIn
         }
 
         /// <summary>
-        /// Serves every client endpoint address of the configuration file; the caller closes the host.
+        /// Serves every client endpoint address of the configuration file, and the web-service
+        /// addresses of its application settings; the caller closes the host.
         /// </summary>
         public static ServiceHost Start(string strConfigPath, string strUsersPath, TextWriter clsLog)
         {
             ServiceHost clsHost = new ServiceHost(new StandIn(strUsersPath, clsLog));
-            XElement clsClient = XDocument.Load(strConfigPath).Root.Element("system.serviceModel").Element("client");
-            foreach (string strAddress in clsClient.Elements("endpoint").Select(e => (string)e.Attribute("address")).Distinct())
-                clsHost.AddServiceEndpoint(typeof(IStandIn), new BasicHttpBinding(), new Uri(strAddress));
+            XElement clsConfig = XDocument.Load(strConfigPath).Root;
+            IEnumerable<string> lstAddresses = clsConfig.Element("system.serviceModel").Element("client").Elements("endpoint")
+                .Select(e => (string)e.Attribute("address"))
+                .Concat(clsConfig.Elements("applicationSettings").Descendants("value").Select(v => v.Value).Where(v => v.StartsWith("http://")));
+            // One endpoint a server: it takes the requests for every path below it.
+            foreach (string strServer in lstAddresses.Select(a => new Uri(a).GetLeftPart(UriPartial.Authority) + "/").Distinct())
+                clsHost.AddServiceEndpoint(typeof(IStandIn), new BasicHttpBinding(), new Uri(strServer));
             clsHost.Open();
+            foreach (EndpointDispatcher clsEndpoint in clsHost.ChannelDispatchers.OfType<ChannelDispatcher>().SelectMany(d => d.Endpoints))
+                clsEndpoint.AddressFilter = new MatchAllMessageFilter();
             return clsHost;
         }
 
@@ -86,13 +102,15 @@ namespace NorbeLio.StandIn
                 clsLog.WriteLine(strAction + string.Concat(aryHeaders.Select(h => " " + h + "=" + Header(request, h))));
 
             MethodInfo op;
+            XmlDictionaryReader reader = request.GetReaderAtBodyContents();
+            if (dicSoapOperations.TryGetValue(strAction ?? "", out op) || dicSoapOperations.TryGetValue(reader.LocalName, out op))
+                return SoapAnswer(request, op, reader);
             if (!dicOperations.TryGetValue(strAction, out op))
                 throw new FaultException("No operation has the action " + strAction);
             string strNs = ContractNamespace(op);
             ParameterInfo[] aryParams = op.GetParameters();
             object[] aryValues = new object[aryParams.Length];
 
-            XmlDictionaryReader reader = request.GetReaderAtBodyContents();
             reader.ReadStartElement();
             while (reader.MoveToContent() == XmlNodeType.Element)
             {
@@ -113,6 +131,39 @@ namespace NorbeLio.StandIn
 
             return Message.CreateMessage(request.Version, op.GetCustomAttribute<OperationContractAttribute>().ReplyAction,
                 new Reply(op, strNs, aryValues, objResult));
+        }
+
+        /// <summary>
+        /// Answers a web-service (SOAP 1.1, document/literal) operation: an array result echoes the
+        /// sent array of its type, if any, else it is empty, as is any other result or out value.
+        /// </summary>
+        private Message SoapAnswer(Message request, MethodInfo op, XmlDictionaryReader reader)
+        {
+            object[] aryIn = (object[])SoapPart(op, false).Deserialize(reader);
+            object objResult = op.ReturnType.IsArray ? aryIn.FirstOrDefault(v => v != null && v.GetType() == op.ReturnType) : null;
+            List<object> lstOut = new List<object>();
+            if (op.ReturnType != typeof(void))
+                lstOut.Add(objResult ?? Empty(op.ReturnType));
+            lstOut.AddRange(op.GetParameters().Where(p => p.IsOut).Select(p => Empty(ValueType(p))));
+            return Message.CreateMessage(request.Version, null, new SoapReply(SoapPart(op, true), lstOut.ToArray()));
+        }
+
+        /// <summary>
+        /// The serializer of a web-service request (the in parameters) or response (the result and
+        /// the out parameters), by the proxy method's own XML attributes.
+        /// </summary>
+        private static XmlSerializer SoapPart(MethodInfo op, bool bResponse)
+        {
+            SoapDocumentMethodAttribute attrSoap = op.GetCustomAttribute<SoapDocumentMethodAttribute>();
+            List<XmlReflectionMember> lstMembers = new List<XmlReflectionMember>();
+            if (bResponse && op.ReturnType != typeof(void))
+                lstMembers.Add(new XmlReflectionMember { MemberName = op.Name + "Result", MemberType = op.ReturnType,
+                    XmlAttributes = new XmlAttributes(op.ReturnParameter) });
+            foreach (ParameterInfo p in op.GetParameters().Where(p => p.IsOut == bResponse))
+                lstMembers.Add(new XmlReflectionMember { MemberName = p.Name, MemberType = ValueType(p), XmlAttributes = new XmlAttributes(p) });
+            XmlMembersMapping clsMapping = new XmlReflectionImporter().ImportMembersMapping(bResponse ? op.Name + "Response" : op.Name,
+                bResponse ? attrSoap.ResponseNamespace : attrSoap.RequestNamespace, lstMembers.ToArray(), true);
+            return XmlSerializer.FromMappings(new XmlMapping[] { clsMapping })[0];
         }
 
         /// <summary>
@@ -191,6 +242,23 @@ namespace NorbeLio.StandIn
             if (t.IsArray)
                 return Array.CreateInstance(t.GetElementType(), 0);
             return Activator.CreateInstance(t);
+        }
+
+        private class SoapReply : BodyWriter
+        {
+            private readonly XmlSerializer clsSerializer;
+            private readonly object[] aryValues;
+
+            public SoapReply(XmlSerializer clsSerializer, object[] aryValues) : base(true)
+            {
+                this.clsSerializer = clsSerializer;
+                this.aryValues = aryValues;
+            }
+
+            protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
+            {
+                clsSerializer.Serialize(writer, aryValues);
+            }
         }
 
         private class Reply : BodyWriter

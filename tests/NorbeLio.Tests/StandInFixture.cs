@@ -83,7 +83,7 @@ namespace NorbeLio.Tests
         public string[] Lines(string strOperation)
         {
             lock (clsLog)
-                return clsLog.ToString().Split('\n').Where(l => l.Contains("/" + strOperation + " ")).ToArray();
+                return clsLog.ToString().Split('\n').Where(l => Regex.IsMatch(l, "^\\S*[/:]" + strOperation + " ")).ToArray();
         }
 
         public string LastHeader(string strOperation, string strHeader)

@@ -1,5 +1,5 @@
 using System;
-using EMRException;
+using NorbeLio.LANNEVELExtended;
 using NorbeLio.IHDExtended.IHDClinicalPathway;
 
 namespace NorbeLio.IHDExtended

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using EMRS.DataModel;
+using LANNEVELClinicalPathway = NorbeLio.IHDExtended.IHDClinicalPathway;
 
 namespace NorbeLio.LANNEVELExtended
 {

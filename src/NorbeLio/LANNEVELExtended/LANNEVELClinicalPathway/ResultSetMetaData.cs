@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace NorbeLio.LANNEVELExtended.LANNEVELClinicalPathway {
+namespace NorbeLio.IHDExtended.IHDClinicalPathway {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
