@@ -25,8 +25,7 @@ namespace NorbeLio.StandIn
         Message Answer(Message request);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple,
-        AddressFilterMode = AddressFilterMode.Any)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class StandIn : IStandIn
     {
         private static readonly string[] aryHeaders = { "UserID", "SessionNo", "DealingNo", "Passport", "ComputerID", "PatientID", "AtDate", "HospitalID" };
@@ -103,10 +102,12 @@ namespace NorbeLio.StandIn
 
             MethodInfo op;
             XmlDictionaryReader reader = request.GetReaderAtBodyContents();
-            if (dicSoapOperations.TryGetValue(strAction ?? "", out op) || dicSoapOperations.TryGetValue(reader.LocalName, out op))
-                return SoapAnswer(request, op, reader);
-            if (!dicOperations.TryGetValue(strAction, out op))
+            if (!dicOperations.TryGetValue(strAction ?? "", out op))
+            {
+                if (dicSoapOperations.TryGetValue(strAction ?? "", out op) || dicSoapOperations.TryGetValue(reader.LocalName, out op))
+                    return SoapAnswer(request, op, reader);
                 throw new FaultException("No operation has the action " + strAction);
+            }
             string strNs = ContractNamespace(op);
             ParameterInfo[] aryParams = op.GetParameters();
             object[] aryValues = new object[aryParams.Length];
