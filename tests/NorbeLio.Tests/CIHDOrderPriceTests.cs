@@ -17,12 +17,11 @@ namespace NorbeLio.Tests
         [Fact]
         public void SearchOrderCostListBringsTheServersListBack()
         {
-            // An IHDOrderCost can't be sent: its IHDEnumChargeItemClass has no member the files name.
-            IHDOrderCostList clsListOrderCost = new IHDOrderCostList();
+            IHDOrderCostList clsListOrderCost = new IHDOrderCostList { new IHDOrderCost(), new IHDOrderCost() };
 
             Assert.Equal(CIHDConst.SUCCEED, new CIHDOrderPrice(clsStandIn.SignIn()).SearchOrderCostList(new IHDOrderCostQry(), ref clsListOrderCost));
 
-            Assert.Empty(clsListOrderCost);
+            Assert.Equal(2, clsListOrderCost.Count);
             Assert.Equal("0042", clsStandIn.LastHeader("SearchOrderCostList", "UserID"));
         }
     }

@@ -16,14 +16,16 @@ namespace NorbeLio.Tests
         }
 
         [Fact]
-        public void InsertTrailItemsSendsTheItemsAndBringsTheAnswerBack()
+        public void InsertTrailItemAndRemindSendsTheListsAndBringsTheAnswerBack()
         {
             IHDTrailItemsList clsListTrailItems = new IHDTrailItemsList { new IHDTrailItems(), new IHDTrailItems() };
+            IHDRemindList clsListRemind = new IHDRemindList { new IHDRemind(), new IHDRemind() };
 
-            Assert.Equal(CIHDConst.SUCCEED, new CIHDRemind(clsStandIn.SignIn()).InsertTrailItems(ref clsListTrailItems));
+            Assert.Equal(CIHDConst.SUCCEED, new CIHDRemind(clsStandIn.SignIn()).InsertTrailItemAndRemind(ref clsListTrailItems, ref clsListRemind));
 
             Assert.Equal(2, clsListTrailItems.Count);
-            Assert.Equal("0042", clsStandIn.LastHeader("InsertTrailItems", "UserID"));
+            Assert.Equal(2, clsListRemind.Count);
+            Assert.Equal("0042", clsStandIn.LastHeader("InsertTrailItemAndRemind", "UserID"));
         }
 
         [Fact]

@@ -2,5 +2,6 @@ namespace EMRS.DataModel
 {
     public enum IHDEnumPatStatusChg
     {
+        None = 0
     }
 }

@@ -2,5 +2,6 @@ namespace EMRS.DataModel
 {
     public enum IHDEnumResultStatus
     {
+        None = 0
     }
 }

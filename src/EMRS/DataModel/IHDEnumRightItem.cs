@@ -2,5 +2,6 @@ namespace EMRS.DataModel
 {
     public enum IHDEnumRightItem
     {
+        None = 0
     }
 }

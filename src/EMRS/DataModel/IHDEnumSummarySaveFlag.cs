@@ -2,5 +2,6 @@ namespace EMRS.DataModel
 {
     public enum IHDEnumSummarySaveFlag
     {
+        None = 0
     }
 }
