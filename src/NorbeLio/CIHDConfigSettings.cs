@@ -49,10 +49,12 @@ namespace NorbeLio
                 }
                 else
                 {
-                    // The key spelled here differs from the property name (Extanded against
-                    // Extended), so the external file must use this exact spelling or the lookup
-                    // returns an empty string.
-                    return GetValue("NorbeLio_IHDExtanded_IHDClinicalPathway_ClinicalPathwayService");
+                    // The key is read under the property name first; the older Extanded spelling
+                    // is still read when that entry is absent or empty.
+                    string strValue = GetValue("NorbeLio_IHDExtended_IHDClinicalPathway_ClinicalPathwayService");
+                    if (string.IsNullOrEmpty(strValue))
+                        strValue = GetValue("NorbeLio_IHDExtanded_IHDClinicalPathway_ClinicalPathwayService");
+                    return strValue;
                 }
             }
         }

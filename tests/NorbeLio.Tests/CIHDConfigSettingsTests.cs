@@ -52,6 +52,15 @@ namespace NorbeLio.Tests
         }
 
         [Fact]
+        public void TheApplicationConfigurationGivenByPathGivesThePathwayAddress()
+        {
+            CIHDConfigSettings clsSettings = new CIHDConfigSettings(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+
+            Assert.Equal("http://localhost:18080/clinicalpathway/services/ClinicalPathwayService.ClinicalPathwayServiceHttpSoap11Endpoint/",
+                clsSettings.NorbeLio_IHDExtended_IHDClinicalPathway_ClinicalPathwayService);
+        }
+
+        [Fact]
         public void AFileThatCannotBeReadGivesEmptyTextsAndMissingSwitches()
         {
             CIHDConfigSettings clsSettings = new CIHDConfigSettings(strFile);
