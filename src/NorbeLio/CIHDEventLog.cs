@@ -144,8 +144,8 @@ namespace NorbeLio
                 WriteErrorLog(strMessage);
             }
 
-            // If OpenSubKey returned null, reg is null here and this call throws.
-            reg.Close();
+            // If OpenSubKey returned null, reg is null here and there is nothing to close.
+            if (reg != null) reg.Close();
         }
 
         /// <summary>
