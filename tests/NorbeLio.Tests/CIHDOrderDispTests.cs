@@ -60,5 +60,17 @@ namespace NorbeLio.Tests
             Assert.Equal("8-12-16", strDefautSchedule);
             Assert.Equal(new long[] { 7, 8 }, lstDocOrderSerialNo);
         }
+
+        [Fact]
+        public void DeleteGroupOrderGivesTheCodeTheServiceAnswers()
+        {
+            CIHDOrderDisp clsOrderDisp = new CIHDOrderDisp(clsStandIn.SignIn());
+            int nRet = CIHDConst.SUCCEED;
+
+            clsStandIn.Answering(200, "<DeleteGroupOrderResponse xmlns=\"http://tempuri.org/\"><DeleteGroupOrderResult>1</DeleteGroupOrderResult></DeleteGroupOrderResponse>",
+                () => nRet = clsOrderDisp.DeleteGroupOrder("G0001"));
+
+            Assert.Equal(CIHDConst.DATA_NOT_EXIST, nRet);
+        }
     }
 }

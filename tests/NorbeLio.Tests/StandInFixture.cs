@@ -48,33 +48,43 @@ namespace NorbeLio.Tests
         /// </summary>
         public int FailedRequests(Action clsCall)
         {
+            return Answering(500, "<s:Fault><faultcode>s:Server</faultcode><faultstring>ORA-12571: TNS:packet writer failure</faultstring></s:Fault>",
+                () => Assert.Throws<CIHDWSException>(clsCall));
+        }
+
+        /// <summary>
+        /// Runs a call against a server that, in the stand-in's place, answers every request with
+        /// the given status and SOAP body, and gives the number of requests that server got.
+        /// </summary>
+        public int Answering(int nStatus, string strBody, Action clsCall)
+        {
             int nRequests = 0;
-            HttpListener clsBusy = new HttpListener();
+            HttpListener clsServer = new HttpListener();
             Dispose();
             try
             {
-                byte[] aryFault = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><s:Fault>"
-                    + "<faultcode>s:Server</faultcode><faultstring>ORA-12571: TNS:packet writer failure</faultstring></s:Fault></s:Body></s:Envelope>");
-                clsBusy.Prefixes.Add("http://localhost:18080/NorbeLio/");
-                clsBusy.Start();
+                byte[] aryAnswer = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>"
+                    + strBody + "</s:Body></s:Envelope>");
+                clsServer.Prefixes.Add("http://localhost:18080/NorbeLio/");
+                clsServer.Start();
                 new Thread(() =>
                 {
                     while (true)
                     {
-                        HttpListenerContext clsContext = clsBusy.GetContext();
+                        HttpListenerContext clsContext = clsServer.GetContext();
                         Interlocked.Increment(ref nRequests);
-                        clsContext.Response.StatusCode = 500;
+                        clsContext.Response.StatusCode = nStatus;
                         clsContext.Response.ContentType = "text/xml; charset=utf-8";
-                        clsContext.Response.OutputStream.Write(aryFault, 0, aryFault.Length);
+                        clsContext.Response.OutputStream.Write(aryAnswer, 0, aryAnswer.Length);
                         clsContext.Response.Close();
                     }
                 }) { IsBackground = true }.Start();
-                Assert.Throws<CIHDWSException>(clsCall);
+                clsCall();
                 return nRequests;
             }
             finally
             {
-                clsBusy.Close();
+                clsServer.Close();
                 Start();
             }
         }

@@ -131,7 +131,6 @@ namespace NorbeLio.IHDNurse
                     try
                     {
                         nRet = clsOrderTreatService.UpdateOrderList(clsListOrder, clsListActIndexTemp, ref clsListActIndex);
-                        nRet = 0;
                         break;
                     }
                     catch (Exception clsEx)
@@ -245,7 +244,6 @@ namespace NorbeLio.IHDNurse
                     try
                     {
                         nRet = clsOrderTreatService.InsertDoctorOrderList(ref clsListDocOrder);
-                        nRet = 0;
                         break;
                     }
                     catch (Exception clsEx)
@@ -418,7 +416,6 @@ namespace NorbeLio.IHDNurse
                         AgainConnect(clsEx, i);
                     }
                 }
-                nRet = 0;
                 StopSW("IHDNurse.CIHDOrderDisp.GetGroupOrderList");
             }
             catch (Exception clsEx)
@@ -531,7 +528,6 @@ namespace NorbeLio.IHDNurse
                     try
                     {
                         nRet = clsOrderTreatService.DeleteGroupOrder(strGroupOrderID);
-                        nRet = 0;
                         break;
                     }
                     catch (Exception clsEx)
@@ -568,7 +564,6 @@ namespace NorbeLio.IHDNurse
                     try
                     {
                         nRet = clsOrderTreatService.DeleteOrderList(clsListOrder);
-                        nRet = 0;
                         break;
                     }
                     catch (Exception clsEx)
@@ -1238,7 +1233,6 @@ namespace NorbeLio.IHDNurse
                     try
                     {
                         nRet = clsOrderTreatService.SaveDoctorOrderList(clsListDeleteDocOrder, clsListUpdateDocOrder, clsListInsertDocOrder, clsListActIndexTemp, ref clsListActIndex);
-                        nRet = 0;
                         break;
                     }
                     catch (Exception clsEx)
@@ -1366,7 +1360,6 @@ namespace NorbeLio.IHDNurse
                         AgainConnect(clsEx, i);
                     }
                 }
-                nRet = 0;
                 StopSW("IHDNurse.CIHDOrderDisp.SaveOrdersSheetImage");
             }
             catch (Exception clsEx)
